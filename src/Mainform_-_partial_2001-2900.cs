@@ -13,6 +13,7 @@ using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using AppStrings;
 
 namespace Hatim40Asil
 {

@@ -8,7 +8,6 @@ namespace Hatim40Asil
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Telerik.WinControls;
-    using Telerik.WinControls.Primitives;
     using Telerik.WinControls.UI;
     internal partial class RadAboutBox1 : RadForm
     {

@@ -260,7 +260,7 @@ namespace Hatim40Asil
                 }
                 if (s2.Equals(string.Empty))
                 {
-                    return -1;
+                    return 1;
                 }
                 // A string starting with a letter or digit sorts after one that starts with
                 // anything else.
@@ -347,7 +347,7 @@ namespace Hatim40Asil
                     }
                     if (index2 >= s2.Length)
                     {
-                        return -1;
+                        return 1;
                     }
                 }
             }

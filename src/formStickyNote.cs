@@ -65,7 +65,7 @@ namespace Hatim40Asil
                 else if (s2 == null) return 1;
                 else if (s1.Equals(string.Empty) && s2.Equals(string.Empty)) return 0;
                 else if (s1.Equals(string.Empty)) return -1;
-                else if (s2.Equals(string.Empty)) return -1;
+                else if (s2.Equals(string.Empty)) return 1;
                 else
                 {
                     // A string that starts with a letter or digit sorts after one that starts with
@@ -127,7 +127,7 @@ namespace Hatim40Asil
                             }
                             else if (i2 >= s2.Length)
                             {
-                                return -1;
+                                return 1;
                             }
                         }
                     }

@@ -528,6 +528,7 @@ namespace Hatim40Asil
                                 item.Image = this.newImage.GetThumbnailImage(this.hatWidth, this.hatHeight, null, IntPtr.Zero);
                                 this.rotator.Items.Add(item);
                                 this.rotator.Start();
+                                this.calmayaBasla();
                             }
                             else if (this.repeatEnabled)
                             {

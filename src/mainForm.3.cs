@@ -5,19 +5,8 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Enumerations;
 using Un4seen.Bass;
-using Un4seen.BassWasapi;
-using Un4seen.BassAsio;
-using Un4seen.BassMix;
 using System.Security.Cryptography;
-using UltimateZip;
-using UltimateZip.ZIP;
-using Telerik.WinControls.Keyboard;
-using Telerik.WinControls.UI.Docking;
 
 namespace Hatim40Asil
 {
@@ -58,6 +47,28 @@ namespace Hatim40Asil
                         }
                     }
 
+                }
+            }
+            catch (System.Exception es)
+            {
+            }
+        }
+
+        void btnNext_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // As btnPrev_Click, the other way; nextSayfa keeps the last-page limit.
+                if (!rotator.Running && !recording)
+                {
+                    timerObjMoving.Stop();
+                    timerSarma.Stop();
+                    repeatEnabled = false;
+                    if (isOpenPlyFr)
+                    {
+                        playWindow.swiBtnRpt.Value = false;
+                    }
+                    nextSayfa();
                 }
             }
             catch (System.Exception es)
@@ -779,7 +790,6 @@ namespace Hatim40Asil
             {
             }
         }
-        int timerBekleme;
         /// <summary>
         /// Counts ticks: the prostration notice appears, centred on the form, on the first tick and
         /// is hidden on the eleventh, when the timer also stops. timerBekleme is not reset here, so

@@ -12,9 +12,7 @@ namespace Hatim40Asil
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Un4seen.Bass;
-    using Un4seen.Bass.AddOn.Enc;
     using Un4seen.Bass.AddOn.Fx;
-    using Un4seen.BassAsio;
     using DevComponents.DotNetBar;
     using System.Security;
     using System.Resources;
@@ -22,6 +20,7 @@ namespace Hatim40Asil
     using System.Text;
     using Telerik.WinControls.UI;
     using Telerik.WinControls;
+    using AppStrings;
 
     public partial class mainForm : ShapedForm
     {

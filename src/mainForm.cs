@@ -14,7 +14,6 @@ using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
 
 using DevComponents.DotNetBar;
-using Un4seen.BassAsio;
 using Un4seen.Bass;
 using Un4seen.Bass.Misc;
 using Un4seen.Bass.AddOn.Fx;

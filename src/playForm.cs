@@ -12,12 +12,9 @@ using Atp.Compression;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Telerik.WinControls;
-using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Un4seen.Bass;
 using Un4seen.Bass.AddOn.Fx;
-using Un4seen.Bass.AddOn.Mix;
 namespace Hatim40Asil
 {
 	public partial class playForm : Telerik.WinControls.UI.ShapedForm

@@ -9,8 +9,6 @@ using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
