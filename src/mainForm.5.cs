@@ -101,7 +101,8 @@ namespace Hatim40Asil
 
         /// <summary>
         /// Puts the page at the given scroll offset (pixels, as text) with the navigation buttons
-        /// beside it, as the scroll bar does, and frees the viewer for the next page turn.
+        /// beside it, as the scroll bar does, takes away the start-up splash that mainForm_Load
+        /// shows over it, and frees the viewer for the next page turn.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetLocationAnimation(string konum)
@@ -118,6 +119,7 @@ namespace Hatim40Asil
             catch
             {
             }
+            this.girisSplashPanel.Visible = false;
             this.rotatorBusy = false;
         }
 
