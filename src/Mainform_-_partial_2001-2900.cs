@@ -111,8 +111,8 @@ namespace Hatim40Asil
         }
         /// <summary>
         /// Runs on the worker thread. It tries each host in webIpList in order and keeps the first
-        /// that answers a ping within 3000 ms. If none answers, webDownLink stays empty, and the
-        /// completed handler then does nothing.
+        /// that answers a ping within 3000 ms, then fetches the lists from it on this same thread.
+        /// If none answers, webDownLink stays empty and nothing is fetched.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void backgroundWorkerInternetConnection_DoWork(object sender, DoWorkEventArgs e)
@@ -120,27 +120,30 @@ namespace Hatim40Asil
             webDownLink = "";
             for (int i = 0; i < webIpList.Count; i++)
             {
-                // The Ping objects are never disposed. Exceptions from unreachable or unresolvable
-                // hosts are swallowed so the loop can go on to the next host.
-                Ping ping = new Ping();
-                try
+                // Exceptions from unreachable or unresolvable hosts are swallowed so the loop can go
+                // on to the next host.
+                using (Ping ping = new Ping())
                 {
-                    PingReply reply = ping.Send(webIpList[i].ToString(), 3000);
-                    if (reply.Status == IPStatus.Success)
+                    try
                     {
-                        webDownLink = webIpList[i].ToString();
-                        return;
+                        PingReply reply = ping.Send(webIpList[i].ToString(), 3000);
+                        if (reply.Status == IPStatus.Success)
+                        {
+                            webDownLink = webIpList[i].ToString();
+                            backgroundWorkerInternetConnection_RunWorkerCompleted(sender, null);
+                            return;
+                        }
                     }
-                }
-                catch
-                {
+                    catch
+                    {
+                    }
                 }
             }
         }
         /// <summary>
-        /// Runs on the UI thread after the ping search. Every request below is a blocking
-        /// GetResponse call, so a slow server freezes the form until it answers. Any exception
-        /// skips all later steps without a message.
+        /// Runs on the worker thread once the ping search has found a host. Every request below is
+        /// a blocking GetResponse call, so a slow server delays only the worker, not the form. Any
+        /// exception skips all later steps without a message.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void backgroundWorkerInternetConnection_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -275,17 +278,19 @@ namespace Hatim40Asil
         public bool IsConnectedToInternet()
         {
             bool result = false;
-            Ping ping = new Ping();
-            try
+            using (Ping ping = new Ping())
             {
-                PingReply reply = ping.Send(webDownLink, 3000);
-                if (reply.Status == IPStatus.Success)
+                try
                 {
-                    return true;
+                    PingReply reply = ping.Send(webDownLink, 3000);
+                    if (reply.Status == IPStatus.Success)
+                    {
+                        return true;
+                    }
                 }
-            }
-            catch
-            {
+                catch
+                {
+                }
             }
             return result;
         }

@@ -21,20 +21,21 @@ namespace Hatim40Asil
     {
         /// <summary>
         /// Stops playback and resets to the top of the page, the first verse and channel position
-        /// 0. It does this only while timerObjMoving is running, so calling it when stopped changes
-        /// nothing.
+        /// 0. It does this while timerObjMoving is running or playback is paused, so calling it
+        /// when stopped changes nothing.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void calmaIsleminiDurdurAyetRdBtnClicked()
         {
             try
             {
-                if (this.timerObjMoving.Enabled)
+                if (this.timerObjMoving.Enabled || this.paused)
                 {
                     this.timerObjMoving.Stop();
                     this.timerSarma.Stop();
                     Bass.BASS_ChannelStop(this.streamFX);
                     Bass.BASS_ChannelSetPosition(this.streamFX, 0L);
+                    this.okumaPosition = 0L;
                     this.scrollBarSag.Value = 0;
                     this.rotator.Top = 0;
                     // Button offsets scale with the window. For example, scaleOran 1.2 puts the
@@ -176,22 +177,27 @@ namespace Hatim40Asil
             {
                 System.Text.UnicodeEncoding encoding = new System.Text.UnicodeEncoding();
                 byte[] key = encoding.GetBytes(this.encryptionKey);
-                FileStream fsCrypt = new FileStream(inputFile, FileMode.Open);
-                System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
-                System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
-                // Reads in 1 KB chunks into memory, because the Bitmap is built from the whole
-                // decrypted stream and not from the CryptoStream itself.
-                byte[] buffer = new byte[0x400];
-                int read;
-                MemoryStream memOut = new MemoryStream();
-                while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
+                using (FileStream fsCrypt = new FileStream(inputFile, FileMode.Open))
                 {
-                    memOut.Write(buffer, 0, read);
+                    System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
+                    System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
+                    // Reads in 1 KB chunks into memory, because the Bitmap is built from the whole
+                    // decrypted stream and not from the CryptoStream itself.
+                    byte[] buffer = new byte[0x400];
+                    int read;
+                    MemoryStream memOut = new MemoryStream();
+                    while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        memOut.Write(buffer, 0, read);
+                    }
+                    // A Bitmap needs its source stream for as long as it lives, so newImage is a
+                    // copy that owns its pixels and the stream can be closed.
+                    using (Bitmap decoded = new Bitmap(memOut))
+                        this.newImage = new Bitmap(decoded);
+                    memOut.Close();
+                    cs.Close();
+                    fsCrypt.Close();
                 }
-                this.newImage = new Bitmap(memOut);
-                memOut.Close();
-                cs.Close();
-                fsCrypt.Close();
             }
             catch
             {
@@ -430,7 +436,8 @@ namespace Hatim40Asil
 
         /// <summary>
         /// The page image moves up by the scroll value while the navigation buttons move down by
-        /// the same amount, so they stay fixed on screen. The bookmark sits 44 pixels below them.
+        /// the same amount, so they stay fixed on screen at their scaled offsets of 25 (arrows)
+        /// and 100 (bookmark), where a stop puts them.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void scrollBarSag_Scroll(object sender, ScrollEventArgs e)
@@ -438,9 +445,9 @@ namespace Hatim40Asil
             try
             {
                 this.rotator.Top = -this.scrollBarSag.Value;
-                this.btnNext.Top = this.scrollBarSag.Value;
-                this.btnPrev.Top = this.scrollBarSag.Value;
-                this.btnBookmark.Top = this.scrollBarSag.Value + 0x2c;
+                this.btnNext.Top = this.scrollBarSag.Value + Convert.ToInt32((double) (25.0 * this.scaleOran));
+                this.btnPrev.Top = this.scrollBarSag.Value + Convert.ToInt32((double) (25.0 * this.scaleOran));
+                this.btnBookmark.Top = this.scrollBarSag.Value + Convert.ToInt32((double) (100.0 * this.scaleOran));
             }
             catch
             {
@@ -488,20 +495,23 @@ namespace Hatim40Asil
                                 {
                                     System.Text.UnicodeEncoding encoding = new System.Text.UnicodeEncoding();
                                     byte[] key = encoding.GetBytes(this.encryptionKey);
-                                    FileStream fsCrypt = new FileStream(path, FileMode.Open);
-                                    System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
-                                    System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
-                                    byte[] buffer = new byte[0x400];
-                                    int read;
-                                    MemoryStream memOut = new MemoryStream();
-                                    while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
+                                    using (FileStream fsCrypt = new FileStream(path, FileMode.Open))
                                     {
-                                        memOut.Write(buffer, 0, read);
+                                        System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
+                                        System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
+                                        byte[] buffer = new byte[0x400];
+                                        int read;
+                                        MemoryStream memOut = new MemoryStream();
+                                        while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
+                                        {
+                                            memOut.Write(buffer, 0, read);
+                                        }
+                                        using (Bitmap decoded = new Bitmap(memOut))
+                                            this.newImage = new Bitmap(decoded);
+                                        memOut.Close();
+                                        cs.Close();
+                                        fsCrypt.Close();
                                     }
-                                    this.newImage = new Bitmap(memOut);
-                                    memOut.Close();
-                                    cs.Close();
-                                    fsCrypt.Close();
                                 }
                                 catch
                                 {
@@ -671,20 +681,23 @@ namespace Hatim40Asil
                     {
                         System.Text.UnicodeEncoding encoding = new System.Text.UnicodeEncoding();
                         byte[] key = encoding.GetBytes(this.encryptionKey);
-                        FileStream fsCrypt = new FileStream(path, FileMode.Open);
-                        System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
-                        System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
-                        byte[] buffer = new byte[0x400];
-                        int read;
-                        MemoryStream memOut = new MemoryStream();
-                        while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
+                        using (FileStream fsCrypt = new FileStream(path, FileMode.Open))
                         {
-                            memOut.Write(buffer, 0, read);
+                            System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
+                            System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
+                            byte[] buffer = new byte[0x400];
+                            int read;
+                            MemoryStream memOut = new MemoryStream();
+                            while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
+                            {
+                                memOut.Write(buffer, 0, read);
+                            }
+                            using (Bitmap decoded = new Bitmap(memOut))
+                                this.newImage = new Bitmap(decoded);
+                            memOut.Close();
+                            cs.Close();
+                            fsCrypt.Close();
                         }
-                        this.newImage = new Bitmap(memOut);
-                        memOut.Close();
-                        cs.Close();
-                        fsCrypt.Close();
                     }
                     catch
                     {

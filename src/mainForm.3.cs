@@ -710,7 +710,7 @@ namespace Hatim40Asil
                     // When the marker is below 1050 scaled pixels, the translation panel moves to
                     // the top of the form so it does not cover the line being read; otherwise it
                     // stays anchored 210 pixels above the form's bottom.
-                    if (ny > Convert.ToDouble(1050) * scaleOran) mealPanel.Top = this.Top + 10;
+                    if (ny > Convert.ToDouble(1050) * scaleOran) mealPanel.Top = 10;
                     else
                     {
                         if (mealPanel.Top != this.Height - 210) mealPanel.Top = this.Height - 210;
@@ -742,7 +742,7 @@ namespace Hatim40Asil
                             rotator.Top = -scrollBarSag.Maximum;
                             btnNext.Top = scrollBarSag.Maximum;
                             btnPrev.Top = scrollBarSag.Maximum;
-                            btnBookmark.Top = scrollBarSag.Maximum + 25;
+                            btnBookmark.Top = scrollBarSag.Maximum + 44;
                             scrollBarSag.Value = scrollBarSag.Maximum;
                         }
                     }

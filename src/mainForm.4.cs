@@ -64,9 +64,9 @@ namespace Hatim40Asil
                 // Taskbar height is the gap between the screen bottom and the working-area bottom;
                 // subtracting it keeps the form above the taskbar.
                 int wsHeight = Screen.PrimaryScreen.Bounds.Bottom - Screen.PrimaryScreen.WorkingArea.Bottom;
-                // The centring offset uses Width before it is set to 1010, so it reflects the
-                // designer width. With a 1920-pixel screen and an 800-pixel form it is 560.
-                int anaFormuOrtala = (Screen.PrimaryScreen.Bounds.Width - Width) / 2;
+                // The centring offset uses the width of 1010 set below. With a 1920-pixel screen it
+                // is 455.
+                int anaFormuOrtala = (Screen.PrimaryScreen.Bounds.Width - 1010) / 2;
 
 
                 Height = Screen.PrimaryScreen.Bounds.Height - wsHeight;
@@ -247,16 +247,21 @@ namespace Hatim40Asil
                         {
                             if (MessageBox.Show(hatimTasimaUyari, recKariUyariTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                             {
-                                foreach (var item in diRoot.GetDirectories())
+                                try
                                 {
-                                    DirectoryInfo di = item;
-                                    // Each subfolder is moved, not copied. A failed move leaves
-                                    // tasimaTamamRef false, and the catch below ends the rest of
-                                    // this handler silently.
-                                    Directory.Move(di.FullName, Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4330) + di.Name.ToString()));
+                                    foreach (var item in diRoot.GetDirectories())
+                                    {
+                                        DirectoryInfo di = item;
+                                        // Each subfolder is moved, not copied. A failed move leaves
+                                        // tasimaTamamRef false, so the move is offered again on the
+                                        // next start, and the rest of this handler still runs.
+                                        Directory.Move(di.FullName, Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4330) + di.Name.ToString()));
+                                    }
+                                    tasimaTamamRef = true;
+                                    MessageBox.Show(tasimaBitti);
                                 }
-                                tasimaTamamRef = true;
-                                MessageBox.Show(tasimaBitti);
+                                catch (Exception)
+                                { }
                             }
                         }
                     }
@@ -422,10 +427,8 @@ namespace Hatim40Asil
             {
                 if (!panelWheelUyari.Visible)
                 {
-                    // The warning is centred for a 740 by 40 panel. The screen-based Location is
-                    // added, so the position matches the form's client area only when the form is
-                    // at the origin.
-                    panelWheelUyari.Location = new Point(Location.X + (Width - 740) / 2, Location.Y + (Height - 40) / 2);
+                    // The warning is centred in the form's client area for a 740 by 40 panel.
+                    panelWheelUyari.Location = new Point((Width - 740) / 2, (Height - 40) / 2);
                     panelWheelUyari.Visible = true;
                     panelWheelUyari.BringToFront();
                 }
@@ -538,9 +541,9 @@ namespace Hatim40Asil
                         soundSettingsWindow.Size = new Size(680, 527);
                         soundSettingsWindow.Location = new Point(Location.X + (Width - 680) / 2, Location.Y + (Height - 527) / 2);
 
-                        soundSettingsWindow.ShowDialog();
-                        // This runs only after the modal dialog has closed.
+                        // The first page is selected before the modal dialog opens.
                         soundSettingsWindow.radPageView1.SelectedPage = soundSettingsWindow.ayarSayfa1;
+                        soundSettingsWindow.ShowDialog();
                     }
                 }
             }
@@ -634,109 +637,113 @@ namespace Hatim40Asil
                 file.Close();
                 for (int i = 0; i < ayarKayitList.Count; i++)
                 {
-                    // A line without '*' makes txt[1] throw, and the catch skips every remaining
-                    // line, so settings after a bad line keep their earlier values.
-                    string[] txt = ayarKayitList[i].ToString().Split('*');
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4436))
+                    try
                     {
-                        autoCloseTime = Convert.ToInt32(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4466))
-                    {
-                        kalinanSayfa = Convert.ToInt32(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4494))
-                    {
-                        autoCloseActive = Convert.ToBoolean(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4528))
-                    {
-                        playSpeed = Convert.ToInt32(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4550))
-                    {
-                        speedOran = Convert.ToDouble(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4572))
-                    {
-                        selectedHatPath = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4606))
-                    {
-                        selectedKariPath = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4642))
-                    {
-                        selectedFlwPath = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4676))
-                    {
-                        genVolume = (float)Convert.ToDouble(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4698))
-                    {
-                        displayNumber = Convert.ToInt32(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4708))
-                    {
-                        updateProgram = Convert.ToBoolean(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4738))
-                    {
-                        devamliOkumaEnabled = Convert.ToBoolean(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4780))
-                    {
-                        mealEnabled = Convert.ToBoolean(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4806))
-                    {
-                        mealName = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4826))
-                    {
-                        mealFontSize = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4854))
-                    {
-                        // The cursor and background images are looked up by resource name. An
-                        // unknown name gives null, which is then used as the image.
-                        System.Resources.ResourceManager rm = new System.Resources.ResourceManager(typeof(Resources));
-                        selectedCursorImageName = txt[1];
-                        selectedCursor = (Image)rm.GetObject(selectedCursorImageName);
+                        // A line without '*' makes txt[1] throw, and a value that does not convert
+                        // throws too; the catch below skips only that line.
+                        string[] txt = ayarKayitList[i].ToString().Split('*');
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4436))
+                        {
+                            autoCloseTime = Convert.ToInt32(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4466))
+                        {
+                            kalinanSayfa = Convert.ToInt32(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4494))
+                        {
+                            autoCloseActive = Convert.ToBoolean(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4528))
+                        {
+                            playSpeed = Convert.ToInt32(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4550))
+                        {
+                            speedOran = Convert.ToDouble(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4572))
+                        {
+                            selectedHatPath = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4606))
+                        {
+                            selectedKariPath = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4642))
+                        {
+                            selectedFlwPath = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4676))
+                        {
+                            genVolume = (float)Convert.ToDouble(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4698))
+                        {
+                            displayNumber = Convert.ToInt32(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4708))
+                        {
+                            updateProgram = Convert.ToBoolean(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4738))
+                        {
+                            devamliOkumaEnabled = Convert.ToBoolean(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4780))
+                        {
+                            mealEnabled = Convert.ToBoolean(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4806))
+                        {
+                            mealName = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4826))
+                        {
+                            mealFontSize = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4854))
+                        {
+                            // The cursor and background images are looked up by resource name. An
+                            // unknown name gives null, which is then used as the image.
+                            System.Resources.ResourceManager rm = new System.Resources.ResourceManager(typeof(Resources));
+                            selectedCursorImageName = txt[1];
+                            selectedCursor = (Image)rm.GetObject(selectedCursorImageName);
 
 
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4904))
+                        {
+                            System.Resources.ResourceManager rm = new System.Resources.ResourceManager(typeof(Resources));
+                            selectedBackgroundImageName = txt[1];
+                            selectedBackground = (Image)rm.GetObject(selectedBackgroundImageName);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4962))
+                        {
+                            mealPath = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4982))
+                        {
+                            kariRecUyariOnOff = txt[1];
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5020))
+                        {
+                            tasimaTamamRef = Convert.ToBoolean(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5052))
+                        {
+                            guncellemeUyari = Convert.ToInt32(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5086))
+                        {
+                            newThingsUyari = Convert.ToInt32(txt[1]);
+                        }
+                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5118))
+                        {
+                            kursorAkisSpeed = Convert.ToInt32(txt[1]);
+                        }
                     }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4904))
-                    {
-                        System.Resources.ResourceManager rm = new System.Resources.ResourceManager(typeof(Resources));
-                        selectedBackgroundImageName = txt[1];
-                        selectedBackground = (Image)rm.GetObject(selectedBackgroundImageName);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4962))
-                    {
-                        mealPath = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4982))
-                    {
-                        kariRecUyariOnOff = txt[1];
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5020))
-                    {
-                        tasimaTamamRef = Convert.ToBoolean(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5052))
-                    {
-                        guncellemeUyari = Convert.ToInt32(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5086))
-                    {
-                        newThingsUyari = Convert.ToInt32(txt[1]);
-                    }
-                    if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5118))
-                    {
-                        kursorAkisSpeed = Convert.ToInt32(txt[1]);
-                    }
+                    catch { }
                 }
             }
             catch { }

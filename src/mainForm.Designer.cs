@@ -633,7 +633,6 @@ namespace Hatim40Asil
             // backgroundWorkerInternetConnection
             // 
             this.backgroundWorkerInternetConnection.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerInternetConnection_DoWork);
-            this.backgroundWorkerInternetConnection.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerInternetConnection_RunWorkerCompleted);
             // 
             // mainForm
             // 
