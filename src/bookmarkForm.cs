@@ -147,9 +147,9 @@ namespace Hatim40Asil
                 advTreeBookmark.NodeDoubleClick += new TreeNodeMouseEventHandler(advTreeBookmark_NodeDoubleClick);
                 this.advTreeBookmark.TileSize = new Size(359, 60);
                 // Each name here must match a Bookmark property. Surenosu, Sureismi and Ayetnosu
-                // are never set by the constructor, so those cells stay empty. This is why the raw
-                // tag can still sit in cell 3, which the click handlers read.
-                this.advTreeBookmark.DisplayMembers = "Month,Shortdate|Surenosu|Sayfanosu|Sureismi|Cuznosu|Ayetnosu";
+                // are never set by the constructor, so those cells stay empty. The raw tag
+                // (Tagbilgisi) is cell 3, which the click handlers read.
+                this.advTreeBookmark.DisplayMembers = "Month,Shortdate|Surenosu|Tagbilgisi|Sayfanosu|Sureismi|Cuznosu|Ayetnosu";
                 this.advTreeBookmark.DataSource = this.bookmarks;
             }
             catch { }
@@ -329,7 +329,7 @@ namespace Hatim40Asil
                 advTreeBookmark.NodeDoubleClick += new TreeNodeMouseEventHandler(advTreeBookmark_NodeDoubleClick);
 
                 this.advTreeBookmark.TileSize = new Size(359, 60);
-                this.advTreeBookmark.DisplayMembers = "Month,Shortdate|Surenosu|Sayfanosu|Sureismi|Cuznosu|Ayetnosu";
+                this.advTreeBookmark.DisplayMembers = "Month,Shortdate|Surenosu|Tagbilgisi|Sayfanosu|Sureismi|Cuznosu|Ayetnosu";
                 this.advTreeBookmark.DataSource = this.bookmarks;
 
                 // After rebinding, this looks for the new line in any cell and selects that node.
@@ -364,7 +364,10 @@ namespace Hatim40Asil
                 SW.Close();
                 #endregion //List in Dosyasina  Yazsani
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -477,7 +480,7 @@ namespace Hatim40Asil
                 advTreeBookmark.NodeDoubleClick += new TreeNodeMouseEventHandler(advTreeBookmark_NodeDoubleClick);
 
                 this.advTreeBookmark.TileSize = new Size(359, 60);
-                this.advTreeBookmark.DisplayMembers = "Month,Shortdate|Surenosu|Sayfanosu|Sureismi|Cuznosu|Ayetnosu";
+                this.advTreeBookmark.DisplayMembers = "Month,Shortdate|Surenosu|Tagbilgisi|Sayfanosu|Sureismi|Cuznosu|Ayetnosu";
                 this.advTreeBookmark.DataSource = this.bookmarks;
 
                 string _filename = Path.Combine(exeDirectory, "bookmark.bok");
@@ -495,7 +498,10 @@ namespace Hatim40Asil
                 SW.Close();
                 #endregion //List in Dosyasina Yazdir
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void btnGit_Click(object sender, EventArgs e)

@@ -211,6 +211,9 @@ namespace Hatim40Asil
             }
             catch
             {
+                // With no selection or no readable flw.txt there is nothing to open, so the open
+                // handlers, which need tagNumber 2 or more, do nothing.
+                this.tagNumber = 0;
             }
         }
 

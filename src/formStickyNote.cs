@@ -291,6 +291,14 @@ namespace Hatim40Asil
             {
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
                     (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+            }
+            catch (Exception ex)
+            {
+                // The page could not be saved: the user is told, and the window still closes.
+                MessageBox.Show(ex.Message);
+            }
+            try
+            {
                 cutMenuItem.Click -= cutMenuItem_Click;
                 copyMenuItem.Click -= copyMenuItem_Click;
                 pasteMenuItem.Click -= pasteMenuItem_Click;
@@ -329,9 +337,9 @@ namespace Hatim40Asil
         {
             try
             {
-                // Keeps a copy of the selection's font for the bold and italic toggles to restore.
-                // SelectionFont is null when the selection mixes fonts, so the exception is
-                // swallowed and fnt keeps its earlier value.
+                // Keeps a copy of the selection's font in fnt. SelectionFont is null when the
+                // selection mixes fonts, so the exception is swallowed and fnt keeps its earlier
+                // value.
                 fnt = new Font(stickyRtb.SelectionFont.FontFamily,
                     stickyRtb.SelectionFont.Size,
                     stickyRtb.SelectionFont.Style);
@@ -387,8 +395,8 @@ namespace Hatim40Asil
         {
             try
             {
-                // Turning bold on sets the style to Bold alone. Turning it off puts back the font
-                // captured at the last mouse-up rather than clearing one flag.
+                // Turning bold on sets the style to Bold alone. Turning it off clears the Bold flag
+                // of the selection's own font.
                 if (!stickyRtb.SelectionFont.Bold)
                 {
                     stickyRtb.SelectionFont = new Font(stickyRtb.SelectionFont.FontFamily,
@@ -396,7 +404,7 @@ namespace Hatim40Asil
                 }
                 else
                 {
-                    stickyRtb.SelectionFont = fnt;
+                    stickyRtb.SelectionFont = new Font(stickyRtb.SelectionFont, stickyRtb.SelectionFont.Style & ~FontStyle.Bold);
                 }
             }
             catch { }
@@ -406,8 +414,8 @@ namespace Hatim40Asil
         {
             try
             {
-                // Same rule as bold: the style becomes Italic alone, and turning it off restores
-                // fnt.
+                // Same rule as bold: the style becomes Italic alone, and turning it off clears the
+                // Italic flag.
                 if (!stickyRtb.SelectionFont.Italic)
                 {
                     stickyRtb.SelectionFont = new Font(stickyRtb.SelectionFont.FontFamily,
@@ -415,7 +423,7 @@ namespace Hatim40Asil
                 }
                 else
                 {
-                    stickyRtb.SelectionFont = fnt;
+                    stickyRtb.SelectionFont = new Font(stickyRtb.SelectionFont, stickyRtb.SelectionFont.Style & ~FontStyle.Italic);
                 }
             }
             catch { }
@@ -633,7 +641,10 @@ namespace Hatim40Asil
                 int num = 1;
                 foreach (string n in intArray)
                 {
-                    if (Convert.ToInt32(n) == num)
+                    // A file whose name is not a page number is passed over.
+                    int sayfa;
+                    if (!int.TryParse(n, out sayfa)) continue;
+                    if (sayfa == num)
                     {
                         num++;
                     }

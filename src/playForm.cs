@@ -334,12 +334,12 @@ namespace Hatim40Asil
 						this.chkBoxHatimSesiKapali.Checked = false;
 						this.mF.btnNext.Top = System.Convert.ToInt32(25.0 * this.mF.scaleOran);
 						this.mF.btnPrev.Top = System.Convert.ToInt32(25.0 * this.mF.scaleOran);
-						// An active recording is closed here. The "finished" panel is shown and
-						// timerRecPause is restarted so the main form can update its recording
-						// indicator.
+						// An active recording, running or paused, is closed here. The "finished"
+						// panel is shown and timerRecPause is restarted so the main form can update
+						// its recording indicator.
 						if (this.mF.recording)
 						{
-							if (Bass.BASS_ChannelIsActive(this.util.recStream) == BASSActive.BASS_ACTIVE_PLAYING)
+							if (Bass.BASS_ChannelIsActive(this.util.recStream) != BASSActive.BASS_ACTIVE_STOPPED)
 							{
 								this.util.Stop();
 								this.mF.timerRecPause.Stop();
@@ -813,7 +813,7 @@ namespace Hatim40Asil
                     this.mF.btnBookmark.Top = System.Convert.ToInt32(100.0 * this.mF.scaleOran);
                     if (this.mF.recording)
 					{
-						if (Bass.BASS_ChannelIsActive(this.util.recStream) == BASSActive.BASS_ACTIVE_PLAYING)
+						if (Bass.BASS_ChannelIsActive(this.util.recStream) != BASSActive.BASS_ACTIVE_STOPPED)
 						{
 							this.util.Stop();
 						}
@@ -1083,7 +1083,7 @@ namespace Hatim40Asil
                     string path = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16642));
 					int num = 0;
 					// Counts existing files whose full path equals the page's recording name. An
-					// old file is deleted only when this count exceeds 1.
+					// old file, when there is one, is deleted before the new recording starts.
 					string[] files = Directory.GetFiles(path);
 					for (int i = 0; i < files.Length; i++)
 					{
@@ -1093,7 +1093,7 @@ namespace Hatim40Asil
 							num++;
 						}
 					}
-					if (num > 1)
+					if (num > 0)
 					{
                         this.FileDelWhenRec(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16696) + sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16734)));
 					}
@@ -1719,7 +1719,7 @@ namespace Hatim40Asil
 		{
 			try
 			{
-				string[] files = Directory.GetFiles(sDir);
+				string[] files = Directory.GetFiles(Path.GetDirectoryName(sDir));
 				for (int i = 0; i < files.Length; i++)
 				{
 					string path = files[i];
@@ -1904,6 +1904,7 @@ namespace Hatim40Asil
 					// above the main form's bottom edge.
 					this.rlF.Location = new System.Drawing.Point(this.mF.Location.X + (this.mF.Width - 244) / 2, this.mF.Location.Y + this.mF.Height - 450);
 					this.rlF.ShowDialog();
+					this.rlF.Dispose();
 				}
 			}
 			catch

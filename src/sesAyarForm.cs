@@ -360,6 +360,15 @@ namespace Hatim40Asil
                 labelBackGr.Text = mF.setBackGrndText;
                 labelHatimler.Text = mF.setHatimlerText;
                 btnIndir.Text = mF.setDownloadText;
+                labelMealUst.Text = mF.lablMealSecText;
+                labelNoCursor.Text = mF.cursorYokText;
+                labelKursorAkis.Text = mF.kursorAkisText;
+                labelKursorAkis1.Text = mF.kursorAkisText;
+                labelPuruzlu.Text = mF.kursorAkisPuruzluText;
+                labelPuruzlu1.Text = mF.kursorAkisPuruzluText;
+                labelPuruzsuz.Text = mF.kursorAkisPuruzsuzText;
+                labelPuruzsuz1.Text = mF.kursorAkisPuruzsuzText;
+                labelKursorSec.Text = mF.kursorsecText;
             }
             catch
             {
@@ -484,9 +493,9 @@ namespace Hatim40Asil
                 streamFX = BassFx.BASS_FX_TempoCreate(stream, BASSFlag.BASS_FX_FREESOURCE);
                 // spd receives the stream's native sample rate as its tempo base frequency.
                 Bass.BASS_ChannelGetAttribute(streamFX, BASSAttribute.BASS_ATTRIB_TEMPO_FREQ, ref spd);
-                // This uses this form's playSpeed field, which only sliderSpeed_ValueChanged sets.
-                // It is not read from mF.
-                float val = (float)playSpeed / 20;
+                // The speed is read from the speed slider itself, so it holds even before
+                // sliderSpeed_ValueChanged has set this form's playSpeed field.
+                float val = (float)sliderSpeed.Value / 20;
                 freq = val * spd;
                 genrVolume = (float)sliderVolume.Value / 10;
                 mF.genVolume = genrVolume;
@@ -1085,18 +1094,18 @@ namespace Hatim40Asil
         }
 
         /// <summary>
-        /// This runs on the worker thread. RunWorkerCompleted then switches to the download page on
-        /// the UI thread.
+        /// This runs on the worker thread. htmListiOku fills a list control, so RunWorkerCompleted
+        /// calls it on the UI thread and then switches to the download page.
         /// </summary>
         private void backgroundWorkerHatimListiYukle_DoWork(object sender, DoWorkEventArgs e)
         {
-            htmListiOku();
         }
 
         private void backgroundWorkerHatimListiYukle_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
             {
+                htmListiOku();
                 radPageView1.SelectedPage = ayarSayfa4;
             }
             catch
