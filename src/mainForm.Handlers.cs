@@ -33,62 +33,62 @@ namespace Hatim40Asil
                 // The entries are joined with no separator added here, so each line ending or
                 // delimiter has to come from the looked-up suffix strings.
                 StringBuilder stb = new StringBuilder();
-                string file = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(5152));
+                string file = Path.Combine(exeDirectory, StringLookup.GetString(5152));
                 ayarKayitList = new ArrayList();
                 // When ayarExistRef is 0 the file is built from the current field values. Any
                 // other value writes the fixed entries below, which use none of the fields, so
                 // those saves discard the user's current settings.
                 if (ayarExistRef == 0)
                 {
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5172) + autoCloseTime + StringLookup.StringTable.eh1msj65w(5204));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5212) + kalinanSayfa + StringLookup.StringTable.eh1msj65w(5242));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5250) + autoCloseActive + StringLookup.StringTable.eh1msj65w(5286));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5294) + playSpeed + StringLookup.StringTable.eh1msj65w(5318));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5326) + speedOran + StringLookup.StringTable.eh1msj65w(5350));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5358) + selectedHatPath + StringLookup.StringTable.eh1msj65w(5394));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5402) + selectedKariPath + StringLookup.StringTable.eh1msj65w(5440));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5448) + selectedFlwPath + StringLookup.StringTable.eh1msj65w(5484));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5492) + genVolume + StringLookup.StringTable.eh1msj65w(5516));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5524) + displayNumber + StringLookup.StringTable.eh1msj65w(5536));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5544) + updateProgram + StringLookup.StringTable.eh1msj65w(5576));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5584) + devamliOkumaEnabled + StringLookup.StringTable.eh1msj65w(5628));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5636) + mealEnabled + StringLookup.StringTable.eh1msj65w(5664));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5672) + mealName + StringLookup.StringTable.eh1msj65w(5694));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5702) + mealFontSize + StringLookup.StringTable.eh1msj65w(5732));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5740) + selectedCursorImageName + StringLookup.StringTable.eh1msj65w(5792));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5800) + selectedBackgroundImageName + StringLookup.StringTable.eh1msj65w(5860));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5868) + mealPath + StringLookup.StringTable.eh1msj65w(5890));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5898) + kariRecUyariOnOff + StringLookup.StringTable.eh1msj65w(5938));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5946) + tasimaTamamRef + StringLookup.StringTable.eh1msj65w(5980));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(5988) + guncellemeUyari + StringLookup.StringTable.eh1msj65w(6024));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6032) + newThingsUyari + StringLookup.StringTable.eh1msj65w(6066));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6074) + kursorAkisSpeed + StringLookup.StringTable.eh1msj65w(6110));
+                    ayarKayitList.Add(StringLookup.GetString(5172) + autoCloseTime + StringLookup.GetString(5204));
+                    ayarKayitList.Add(StringLookup.GetString(5212) + kalinanSayfa + StringLookup.GetString(5242));
+                    ayarKayitList.Add(StringLookup.GetString(5250) + autoCloseActive + StringLookup.GetString(5286));
+                    ayarKayitList.Add(StringLookup.GetString(5294) + playSpeed + StringLookup.GetString(5318));
+                    ayarKayitList.Add(StringLookup.GetString(5326) + speedOran + StringLookup.GetString(5350));
+                    ayarKayitList.Add(StringLookup.GetString(5358) + selectedHatPath + StringLookup.GetString(5394));
+                    ayarKayitList.Add(StringLookup.GetString(5402) + selectedKariPath + StringLookup.GetString(5440));
+                    ayarKayitList.Add(StringLookup.GetString(5448) + selectedFlwPath + StringLookup.GetString(5484));
+                    ayarKayitList.Add(StringLookup.GetString(5492) + genVolume + StringLookup.GetString(5516));
+                    ayarKayitList.Add(StringLookup.GetString(5524) + displayNumber + StringLookup.GetString(5536));
+                    ayarKayitList.Add(StringLookup.GetString(5544) + updateProgram + StringLookup.GetString(5576));
+                    ayarKayitList.Add(StringLookup.GetString(5584) + devamliOkumaEnabled + StringLookup.GetString(5628));
+                    ayarKayitList.Add(StringLookup.GetString(5636) + mealEnabled + StringLookup.GetString(5664));
+                    ayarKayitList.Add(StringLookup.GetString(5672) + mealName + StringLookup.GetString(5694));
+                    ayarKayitList.Add(StringLookup.GetString(5702) + mealFontSize + StringLookup.GetString(5732));
+                    ayarKayitList.Add(StringLookup.GetString(5740) + selectedCursorImageName + StringLookup.GetString(5792));
+                    ayarKayitList.Add(StringLookup.GetString(5800) + selectedBackgroundImageName + StringLookup.GetString(5860));
+                    ayarKayitList.Add(StringLookup.GetString(5868) + mealPath + StringLookup.GetString(5890));
+                    ayarKayitList.Add(StringLookup.GetString(5898) + kariRecUyariOnOff + StringLookup.GetString(5938));
+                    ayarKayitList.Add(StringLookup.GetString(5946) + tasimaTamamRef + StringLookup.GetString(5980));
+                    ayarKayitList.Add(StringLookup.GetString(5988) + guncellemeUyari + StringLookup.GetString(6024));
+                    ayarKayitList.Add(StringLookup.GetString(6032) + newThingsUyari + StringLookup.GetString(6066));
+                    ayarKayitList.Add(StringLookup.GetString(6074) + kursorAkisSpeed + StringLookup.GetString(6110));
                 }
                 else if (ayarExistRef != 0)
                 {
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6118));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6164));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6200));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6250));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6282));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6312));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6368));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6440));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6510));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6544));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6562));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6606));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6662));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6704));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6776));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6814));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6880));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(6954));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(7002));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(7056));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(7104));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(7146));
-                    ayarKayitList.Add(StringLookup.StringTable.eh1msj65w(7186));
+                    ayarKayitList.Add(StringLookup.GetString(6118));
+                    ayarKayitList.Add(StringLookup.GetString(6164));
+                    ayarKayitList.Add(StringLookup.GetString(6200));
+                    ayarKayitList.Add(StringLookup.GetString(6250));
+                    ayarKayitList.Add(StringLookup.GetString(6282));
+                    ayarKayitList.Add(StringLookup.GetString(6312));
+                    ayarKayitList.Add(StringLookup.GetString(6368));
+                    ayarKayitList.Add(StringLookup.GetString(6440));
+                    ayarKayitList.Add(StringLookup.GetString(6510));
+                    ayarKayitList.Add(StringLookup.GetString(6544));
+                    ayarKayitList.Add(StringLookup.GetString(6562));
+                    ayarKayitList.Add(StringLookup.GetString(6606));
+                    ayarKayitList.Add(StringLookup.GetString(6662));
+                    ayarKayitList.Add(StringLookup.GetString(6704));
+                    ayarKayitList.Add(StringLookup.GetString(6776));
+                    ayarKayitList.Add(StringLookup.GetString(6814));
+                    ayarKayitList.Add(StringLookup.GetString(6880));
+                    ayarKayitList.Add(StringLookup.GetString(6954));
+                    ayarKayitList.Add(StringLookup.GetString(7002));
+                    ayarKayitList.Add(StringLookup.GetString(7056));
+                    ayarKayitList.Add(StringLookup.GetString(7104));
+                    ayarKayitList.Add(StringLookup.GetString(7146));
+                    ayarKayitList.Add(StringLookup.GetString(7186));
                 }
                 // Entries are written in list order, so any reader that depends on position needs
                 // the Add calls to stay in the same order.
@@ -155,7 +155,7 @@ namespace Hatim40Asil
                     // webIpList is replaced by the list downloaded from the chosen host, so the
                     // next ping search uses the new mirrors.
                     webIpList = new ArrayList();
-                    HttpWebRequest req = (HttpWebRequest)WebRequest.Create(StringLookup.StringTable.eh1msj65w(7230) + webDownLink + StringLookup.StringTable.eh1msj65w(7248));
+                    HttpWebRequest req = (HttpWebRequest)WebRequest.Create(StringLookup.GetString(7230) + webDownLink + StringLookup.GetString(7248));
                     HttpWebResponse res = (HttpWebResponse)req.GetResponse();
                     Stream strm = res.GetResponseStream();
                     string line = "";
@@ -172,15 +172,15 @@ namespace Hatim40Asil
                         // Each downloaded line is written back with a looked-up suffix. The file
                         // is rewritten entirely, in UTF-16, even though the download was decoded
                         // with Encoding.Default.
-                        strb.Append(webIpList[i].ToString() + StringLookup.StringTable.eh1msj65w(7300));
+                        strb.Append(webIpList[i].ToString() + StringLookup.GetString(7300));
                     }
-                    string downlaodWebLinks = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(7308));
+                    string downlaodWebLinks = Path.Combine(exeDirectory, StringLookup.GetString(7308));
                     FileStream fs1 = new FileStream(downlaodWebLinks, FileMode.Create, FileAccess.Write);
                     StreamWriter sw1 = new StreamWriter(fs1, Encoding.Unicode);
                     sw1.Write(strb.ToString());
                     sw1.Close();
                     ArrayList telifHakkiInternetIndexList = new ArrayList();
-                    HttpWebRequest req1 = (HttpWebRequest)WebRequest.Create(StringLookup.StringTable.eh1msj65w(7332) + webDownLink + StringLookup.StringTable.eh1msj65w(7350));
+                    HttpWebRequest req1 = (HttpWebRequest)WebRequest.Create(StringLookup.GetString(7332) + webDownLink + StringLookup.GetString(7350));
                     HttpWebResponse res1 = (HttpWebResponse)req1.GetResponse();
                     Stream strm1 = res1.GetResponseStream();
                     string line11 = "";
@@ -194,9 +194,9 @@ namespace Hatim40Asil
                     StringBuilder strb1 = new StringBuilder();
                     for (int i = 0; i < telifHakkiInternetIndexList.Count; i++)
                     {
-                        strb1.Append(telifHakkiInternetIndexList[i].ToString() + StringLookup.StringTable.eh1msj65w(7408));
+                        strb1.Append(telifHakkiInternetIndexList[i].ToString() + StringLookup.GetString(7408));
                     }
-                    string telifHakkiInternetIndex = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(7416));
+                    string telifHakkiInternetIndex = Path.Combine(exeDirectory, StringLookup.GetString(7416));
                     FileStream fs11 = new FileStream(telifHakkiInternetIndex, FileMode.Create, FileAccess.Write);
                     StreamWriter sw11 = new StreamWriter(fs11, Encoding.Unicode);
                     sw11.Write(strb1.ToString());
@@ -207,7 +207,7 @@ namespace Hatim40Asil
                     // FormatException; either one ends the handler.
                     if (updateProgram)
                     {
-                        HttpWebRequest req2 = (HttpWebRequest)WebRequest.Create(StringLookup.StringTable.eh1msj65w(7446) + webDownLink + StringLookup.StringTable.eh1msj65w(7464));
+                        HttpWebRequest req2 = (HttpWebRequest)WebRequest.Create(StringLookup.GetString(7446) + webDownLink + StringLookup.GetString(7464));
                         HttpWebResponse res2 = (HttpWebResponse)req2.GetResponse();
                         Stream strm2 = res2.GetResponseStream();
                         string line2 = "";
@@ -229,7 +229,7 @@ namespace Hatim40Asil
                                 }
                             }
                         }
-                        HttpWebRequest req3 = (HttpWebRequest)WebRequest.Create(StringLookup.StringTable.eh1msj65w(7542) + webDownLink + StringLookup.StringTable.eh1msj65w(7560));
+                        HttpWebRequest req3 = (HttpWebRequest)WebRequest.Create(StringLookup.GetString(7542) + webDownLink + StringLookup.GetString(7560));
                         HttpWebResponse res3 = (HttpWebResponse)req3.GetResponse();
                         Stream strm3 = res3.GetResponseStream();
                         string line3 = "";
@@ -331,7 +331,7 @@ namespace Hatim40Asil
                     playWindow.comboCuz.SelectedIndex = cuzNO - 1;
                     playWindow.comboSure.SelectedIndex = sureNo - 1;
                     int say = PageNumber;
-                    playWindow.labelSayfaNo.Text = bookmarkSayfa + StringLookup.StringTable.eh1msj65w(7646) + say + StringLookup.StringTable.eh1msj65w(7652) + lablCuz + StringLookup.StringTable.eh1msj65w(7662) + cuzNO + StringLookup.StringTable.eh1msj65w(7668) + sureAd + StringLookup.StringTable.eh1msj65w(7678) + ayetNo;
+                    playWindow.labelSayfaNo.Text = bookmarkSayfa + StringLookup.GetString(7646) + say + StringLookup.GetString(7652) + lablCuz + StringLookup.GetString(7662) + cuzNO + StringLookup.GetString(7668) + sureAd + StringLookup.GetString(7678) + ayetNo;
                 }
                 // Each listed sura and verse pair starts the prostration alert timer, and
                 // resetting timerBekleme restarts its count. An ayetNo that is not numeric throws
@@ -406,13 +406,13 @@ namespace Hatim40Asil
                     timerSecdeAyeti.Enabled = true;
                     timerBekleme = 0;
                 }
-                labelMeal.Text = sureAd + StringLookup.StringTable.eh1msj65w(7684) + ayetNo + StringLookup.StringTable.eh1msj65w(7692) + mealName;
+                labelMeal.Text = sureAd + StringLookup.GetString(7684) + ayetNo + StringLookup.GetString(7692) + mealName;
                 if (textBoxSureAyNo.Text != "")
                 {
                     // The translation is read from an embedded resource whose name ends with
                     // mealPath. Column 1 of each line must match the "sure.ayet" text exactly;
                     // column 2 is the text shown.
-                    StreamReader rd = new StreamReader(_assembly.GetManifestResourceStream(StringLookup.StringTable.eh1msj65w(7722) + mealPath), Encoding.Unicode);
+                    StreamReader rd = new StreamReader(_assembly.GetManifestResourceStream(StringLookup.GetString(7722) + mealPath), Encoding.Unicode);
                     string yukle3;
                     using ( rd )
                     {
@@ -428,7 +428,7 @@ namespace Hatim40Asil
                                 // translation stays in its previous font.
                                 mealRTB.Select(0, mealRTB.Text.Length);
                                 // ' meal ayet fontsize
-                                Font f = new Font(StringLookup.StringTable.eh1msj65w(7750), Convert.ToInt32(mealFontSize), FontStyle.Regular);
+                                Font f = new Font(StringLookup.GetString(7750), Convert.ToInt32(mealFontSize), FontStyle.Regular);
                                 mealRTB.SelectionFont = f;
                                 break;
                             }
@@ -592,7 +592,7 @@ namespace Hatim40Asil
             {
                 // The help address is built from webDownLink. If no host was found, it is built
                 // around an empty host.
-                string url = StringLookup.StringTable.eh1msj65w(7770) + webDownLink + StringLookup.StringTable.eh1msj65w(7788);
+                string url = StringLookup.GetString(7770) + webDownLink + StringLookup.GetString(7788);
                 System.Diagnostics.Process.Start(url);
             }
             catch
@@ -611,10 +611,10 @@ namespace Hatim40Asil
             {
                 if (chkBoxRecUyari.Checked)
                 {
-                    kariRecUyariOnOff = StringLookup.StringTable.eh1msj65w(7870);
+                    kariRecUyariOnOff = StringLookup.GetString(7870);
                 }
                 else
-                    kariRecUyariOnOff = StringLookup.StringTable.eh1msj65w(7882);
+                    kariRecUyariOnOff = StringLookup.GetString(7882);
             }
             catch
             {

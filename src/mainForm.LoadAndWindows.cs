@@ -33,7 +33,7 @@ namespace Hatim40Asil
             {
                 // The settings file is read if present; otherwise defaults are written first so
                 // the load that follows always has a file to parse.
-                if (File.Exists(Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(3868))))
+                if (File.Exists(Path.Combine(exeDirectory, StringLookup.GetString(3868))))
                 {
                     ayarExistRef = 0;
                     ayarDosyasiLoad();
@@ -112,7 +112,7 @@ namespace Hatim40Asil
                 ekranDpi();
 
                 #region BASS and Audio Engines functions
-                BassNet.Registration(StringLookup.StringTable.eh1msj65w(3888), StringLookup.StringTable.eh1msj65w(3926));
+                BassNet.Registration(StringLookup.GetString(3888), StringLookup.GetString(3926));
                 // The default device (-1) is opened at 44100 Hz with speaker assignment. The FX
                 // version is queried only when init succeeds, and a failed init is not treated as
                 // an error here.
@@ -131,7 +131,7 @@ namespace Hatim40Asil
                 #region Check bookmark folder if not exis create
                 // The bookmark folder is created if absent so later bookmark saves can write into
                 // it without checking first.
-                string bmPath = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(3960));
+                string bmPath = Path.Combine(exeDirectory, StringLookup.GetString(3960));
                 if (!Directory.Exists(bmPath))
                 {
                     DirectoryInfo asaf = Directory.CreateDirectory(bmPath);
@@ -145,7 +145,7 @@ namespace Hatim40Asil
                 surelerArray = new ArrayList();
                 // The embedded list is read as UTF-16 with one entry per line. Blank lines are
                 // kept as entries, so positions in surelerArray match line numbers.
-                using (StreamReader read = new StreamReader(_assembly.GetManifestResourceStream(StringLookup.StringTable.eh1msj65w(3982)), Encoding.Unicode))
+                using (StreamReader read = new StreamReader(_assembly.GetManifestResourceStream(StringLookup.GetString(3982)), Encoding.Unicode))
                 {
 
                     string h = "";
@@ -193,7 +193,7 @@ namespace Hatim40Asil
 
                 // The page file path is built from the selected script folder and the page number.
                 // DecryptFile is expected to fill newImage.
-                string path = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4032) + selectedHatPath + StringLookup.StringTable.eh1msj65w(4044) + PageNumber.ToString() + StringLookup.StringTable.eh1msj65w(4050));
+                string path = Path.Combine(exeDirectory, StringLookup.GetString(4032) + selectedHatPath + StringLookup.GetString(4044) + PageNumber.ToString() + StringLookup.GetString(4050));
                 if (File.Exists(path))
                 {
                     DecryptFile(path);
@@ -210,7 +210,7 @@ namespace Hatim40Asil
                 rotator.Items.Add(imItem);
                 rotator.Start();
 
-                SetLocationAnimation(StringLookup.StringTable.eh1msj65w(4066));
+                SetLocationAnimation(StringLookup.GetString(4066));
 
                 calmayaBasla();
                 loadedFirst = 1;
@@ -221,7 +221,7 @@ namespace Hatim40Asil
                 // before the program exits, so the next start has a settings file to load.
                 ayarExistRef = 1;
                 ayarDosyasiSave();
-                MessageBox.Show(StringLookup.StringTable.eh1msj65w(4076));
+                MessageBox.Show(StringLookup.GetString(4076));
                 Dispose();
                 Application.Exit();
                 System.Environment.Exit(0);
@@ -238,7 +238,7 @@ namespace Hatim40Asil
                 // saved with the settings, so after a successful move the prompt stops.
                 if (!tasimaTamamRef)
                 {
-                    DirectoryInfo diRoot = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + StringLookup.StringTable.eh1msj65w(4290));
+                    DirectoryInfo diRoot = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + StringLookup.GetString(4290));
                     if (diRoot.Exists == true)
                     {
                         // The prompt appears only if the old folder holds at least one subfolder.
@@ -255,7 +255,7 @@ namespace Hatim40Asil
                                         // Each subfolder is moved, not copied. A failed move leaves
                                         // tasimaTamamRef false, so the move is offered again on the
                                         // next start, and the rest of this handler still runs.
-                                        Directory.Move(di.FullName, Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4330) + di.Name.ToString()));
+                                        Directory.Move(di.FullName, Path.Combine(exeDirectory, StringLookup.GetString(4330) + di.Name.ToString()));
                                     }
                                     tasimaTamamRef = true;
                                     MessageBox.Show(tasimaBitti);
@@ -268,7 +268,7 @@ namespace Hatim40Asil
                 }
 
 
-                DirectoryInfo diSesKlasor = new DirectoryInfo(Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4352)));
+                DirectoryInfo diSesKlasor = new DirectoryInfo(Path.Combine(exeDirectory, StringLookup.GetString(4352)));
                 int sesSayac = 0;
                 if (diSesKlasor.Exists == true)
                 {
@@ -277,7 +277,7 @@ namespace Hatim40Asil
                         DirectoryInfo di = item;
                         // One named subfolder is excluded from the count, so only the other
                         // subfolders count as installed recitation audio.
-                        if (di.Name != StringLookup.StringTable.eh1msj65w(4374))
+                        if (di.Name != StringLookup.GetString(4374))
                             sesSayac++;
                     }
                 }
@@ -317,7 +317,7 @@ namespace Hatim40Asil
                 #region Check Web IP list file
                 // The web IP list is optional. When the file is absent, webIpList stays empty but
                 // is never null, so the connection worker can enumerate it safely.
-                string list = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4392));
+                string list = Path.Combine(exeDirectory, StringLookup.GetString(4392));
                 string line = "";
                 webIpList = new ArrayList();
                 if (File.Exists(list))
@@ -625,7 +625,7 @@ namespace Hatim40Asil
         {
             try
             {
-                string path = Path.Combine(exeDirectory, StringLookup.StringTable.eh1msj65w(4416));
+                string path = Path.Combine(exeDirectory, StringLookup.GetString(4416));
                 // Settings are UTF-16 lines of the form key*value. An unknown key is ignored.
                 StreamReader file = new StreamReader(path, Encoding.Unicode);
                 ayarKayitList = new ArrayList();
@@ -642,67 +642,67 @@ namespace Hatim40Asil
                         // A line without '*' makes txt[1] throw, and a value that does not convert
                         // throws too; the catch below skips only that line.
                         string[] txt = ayarKayitList[i].ToString().Split('*');
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4436))
+                        if (txt[0].ToString() == StringLookup.GetString(4436))
                         {
                             autoCloseTime = Convert.ToInt32(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4466))
+                        if (txt[0].ToString() == StringLookup.GetString(4466))
                         {
                             kalinanSayfa = Convert.ToInt32(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4494))
+                        if (txt[0].ToString() == StringLookup.GetString(4494))
                         {
                             autoCloseActive = Convert.ToBoolean(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4528))
+                        if (txt[0].ToString() == StringLookup.GetString(4528))
                         {
                             playSpeed = Convert.ToInt32(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4550))
+                        if (txt[0].ToString() == StringLookup.GetString(4550))
                         {
                             speedOran = Convert.ToDouble(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4572))
+                        if (txt[0].ToString() == StringLookup.GetString(4572))
                         {
                             selectedHatPath = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4606))
+                        if (txt[0].ToString() == StringLookup.GetString(4606))
                         {
                             selectedKariPath = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4642))
+                        if (txt[0].ToString() == StringLookup.GetString(4642))
                         {
                             selectedFlwPath = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4676))
+                        if (txt[0].ToString() == StringLookup.GetString(4676))
                         {
                             genVolume = (float)Convert.ToDouble(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4698))
+                        if (txt[0].ToString() == StringLookup.GetString(4698))
                         {
                             displayNumber = Convert.ToInt32(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4708))
+                        if (txt[0].ToString() == StringLookup.GetString(4708))
                         {
                             updateProgram = Convert.ToBoolean(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4738))
+                        if (txt[0].ToString() == StringLookup.GetString(4738))
                         {
                             devamliOkumaEnabled = Convert.ToBoolean(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4780))
+                        if (txt[0].ToString() == StringLookup.GetString(4780))
                         {
                             mealEnabled = Convert.ToBoolean(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4806))
+                        if (txt[0].ToString() == StringLookup.GetString(4806))
                         {
                             mealName = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4826))
+                        if (txt[0].ToString() == StringLookup.GetString(4826))
                         {
                             mealFontSize = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4854))
+                        if (txt[0].ToString() == StringLookup.GetString(4854))
                         {
                             // The cursor and background images are looked up by resource name. An
                             // unknown name gives null, which is then used as the image.
@@ -712,33 +712,33 @@ namespace Hatim40Asil
 
 
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4904))
+                        if (txt[0].ToString() == StringLookup.GetString(4904))
                         {
                             System.Resources.ResourceManager rm = new System.Resources.ResourceManager(typeof(Resources));
                             selectedBackgroundImageName = txt[1];
                             selectedBackground = (Image)rm.GetObject(selectedBackgroundImageName);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4962))
+                        if (txt[0].ToString() == StringLookup.GetString(4962))
                         {
                             mealPath = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(4982))
+                        if (txt[0].ToString() == StringLookup.GetString(4982))
                         {
                             kariRecUyariOnOff = txt[1];
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5020))
+                        if (txt[0].ToString() == StringLookup.GetString(5020))
                         {
                             tasimaTamamRef = Convert.ToBoolean(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5052))
+                        if (txt[0].ToString() == StringLookup.GetString(5052))
                         {
                             guncellemeUyari = Convert.ToInt32(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5086))
+                        if (txt[0].ToString() == StringLookup.GetString(5086))
                         {
                             newThingsUyari = Convert.ToInt32(txt[1]);
                         }
-                        if (txt[0].ToString() == StringLookup.StringTable.eh1msj65w(5118))
+                        if (txt[0].ToString() == StringLookup.GetString(5118))
                         {
                             kursorAkisSpeed = Convert.ToInt32(txt[1]);
                         }

@@ -250,7 +250,7 @@ namespace Hatim40Asil
 						if (this.mF.isOpenPlyFr)
 						{
 							this.comboSure.Focus();
-                            if (this.comboSure.Items.Count > 1) System.Windows.Forms.SendKeys.Send(AppStrings.StringLookup.eh1msj65w(16156));
+                            if (this.comboSure.Items.Count > 1) System.Windows.Forms.SendKeys.Send(AppStrings.StringLookup.GetString(16156));
                         }
 						return true;
 					}
@@ -263,7 +263,7 @@ namespace Hatim40Asil
 						if (this.mF.isOpenPlyFr)
 						{
 							this.comboCuz.Focus();
-                            if (this.comboCuz.Items.Count > 1) System.Windows.Forms.SendKeys.Send(AppStrings.StringLookup.eh1msj65w(16168));
+                            if (this.comboCuz.Items.Count > 1) System.Windows.Forms.SendKeys.Send(AppStrings.StringLookup.GetString(16168));
                         }
 						return true;
 					}
@@ -375,16 +375,16 @@ namespace Hatim40Asil
 							this.mF.selectedKariPath = mF.oldSelectedKariPath;
 							this.mF.selectedFlwPath = mF.oldSelectedFlwPath;
 							string text = "";
-                            string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16180) + this.mF.selectedFlwPath + AppStrings.StringLookup.eh1msj65w(16192));
+                            string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16180) + this.mF.selectedFlwPath + AppStrings.StringLookup.GetString(16192));
 							MemoryStream memoryStream = new MemoryStream();
 							Atp.Compression.Zip zip = new Atp.Compression.Zip(fileName);
-                            zip.Password = AppStrings.StringLookup.eh1msj65w(16204);
+                            zip.Password = AppStrings.StringLookup.GetString(16204);
 							int sayfaNo = 0;
 							sayfaNo = this.mF.PageNumber;
 							// Entries in the archive are named by page number. Entries are
 							// separated by '|'. The last split element is dropped because the text
 							// ends with a separator; for "a|b|" only "a" and "b" are kept.
-							zip.ExtractFile(sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16242), memoryStream);
+							zip.ExtractFile(sayfaNo.ToString() + AppStrings.StringLookup.GetString(16242), memoryStream);
 							memoryStream.Position = 0L;
 							StreamReader streamReader = new StreamReader(memoryStream);
 							string strZipContent = streamReader.ReadToEnd();
@@ -453,7 +453,7 @@ namespace Hatim40Asil
 								// Follow positions are stored as-is for the one follow set named
 								// here. For every other set they are doubled to get a stream byte
 								// position; a stored 1000 becomes 1000 or 2000.
-								if (this.mF.selectedFlwPath == AppStrings.StringLookup.eh1msj65w(16254).ToLower())
+								if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16254).ToLower())
 								{
 									this.mF.okumaPosition = System.Convert.ToInt32(array4[0]);
 								}
@@ -461,7 +461,7 @@ namespace Hatim40Asil
 								{
 									this.mF.okumaPosition = System.Convert.ToInt32(array4[0]) * 2;
 								}
-								if (this.mF.selectedFlwPath == AppStrings.StringLookup.eh1msj65w(16288).ToLower())
+								if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16288).ToLower())
 								{
 									this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(array4[0]);
 								}
@@ -640,7 +640,7 @@ namespace Hatim40Asil
 				}
 				// rptSayfaOrAyet holds a mode text. Each box is checked only when it equals its
 				// own mode value, so an unknown value leaves both unchecked.
-				if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.eh1msj65w(16322))
+				if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16322))
 				{
 					this.checkBoxRptSyf.Checked = true;
 				}
@@ -648,7 +648,7 @@ namespace Hatim40Asil
 				{
 					this.checkBoxRptSyf.Checked = false;
 				}
-				if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.eh1msj65w(16336))
+				if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16336))
 				{
 					this.checkBoxRptAyah.Checked = true;
 				}
@@ -687,7 +687,7 @@ namespace Hatim40Asil
 				string text;
 				// Embedded resource read as UTF-16. Each line is one "surah.ayah*page" record used
 				// by the Go box to find a verse's page.
-				using (StreamReader streamReader = new System.IO.StreamReader(this._assembly.GetManifestResourceStream(AppStrings.StringLookup.eh1msj65w(16348)), Encoding.Unicode))
+				using (StreamReader streamReader = new System.IO.StreamReader(this._assembly.GetManifestResourceStream(AppStrings.StringLookup.GetString(16348)), Encoding.Unicode))
 				{
 					text = "";
 					while ((text = streamReader.ReadLine()) != null)
@@ -697,7 +697,7 @@ namespace Hatim40Asil
 				}
                 // The temp folder is created on demand. CreateDirectory does nothing if the folder
                 // already exists.
-                string pathTempDir = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16410));
+                string pathTempDir = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16410));
 				if (!Directory.Exists(pathTempDir))
 				{
 					DirectoryInfo directoryInfo = Directory.CreateDirectory(pathTempDir);
@@ -706,7 +706,7 @@ namespace Hatim40Asil
 				// shows before the lists are built.
 				this.timerComboLoader.Start();
 				int say = mF.PageNumber;
-				labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.eh1msj65w(16448) + say + AppStrings.StringLookup.eh1msj65w(16454) + mF.lablCuz + AppStrings.StringLookup.eh1msj65w(16464) + mF.cuzNO + AppStrings.StringLookup.eh1msj65w(16470) + mF.sureAd + AppStrings.StringLookup.eh1msj65w(16480) + mF.ayetNo;
+				labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.GetString(16448) + say + AppStrings.StringLookup.GetString(16454) + mF.lablCuz + AppStrings.StringLookup.GetString(16464) + mF.cuzNO + AppStrings.StringLookup.GetString(16470) + mF.sureAd + AppStrings.StringLookup.GetString(16480) + mF.ayetNo;
 			}
 			catch
 			{
@@ -850,13 +850,13 @@ namespace Hatim40Asil
 						this.mF.selectedKariPath = mF.oldSelectedKariPath;
 						this.mF.selectedFlwPath = mF.oldSelectedFlwPath;
 						string text = "";
-                        string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16486) + this.mF.selectedFlwPath + AppStrings.StringLookup.eh1msj65w(16498));
+                        string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16486) + this.mF.selectedFlwPath + AppStrings.StringLookup.GetString(16498));
 						MemoryStream memoryStream = new MemoryStream();
 						Atp.Compression.Zip zip = new Atp.Compression.Zip(fileName);
-                        zip.Password = AppStrings.StringLookup.eh1msj65w(16510);
+                        zip.Password = AppStrings.StringLookup.GetString(16510);
 						int sayfaNo = 0;
 						sayfaNo = this.mF.PageNumber;
-                        zip.ExtractFile(sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16548), memoryStream);
+                        zip.ExtractFile(sayfaNo.ToString() + AppStrings.StringLookup.GetString(16548), memoryStream);
 						memoryStream.Position = 0L;
 						StreamReader streamReader = new StreamReader(memoryStream);
 						string strZipContent = streamReader.ReadToEnd();
@@ -979,7 +979,7 @@ namespace Hatim40Asil
 							{
 								'*'
 							});
-							if (this.mF.selectedFlwPath == AppStrings.StringLookup.eh1msj65w(16560).ToLower())
+							if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16560).ToLower())
 							{
 								this.mF.okumaPosition = System.Convert.ToInt32(array[0]);
 							}
@@ -987,7 +987,7 @@ namespace Hatim40Asil
 							{
 								this.mF.okumaPosition = System.Convert.ToInt32(array[0]) * 2;
 							}
-							if (this.mF.selectedFlwPath == AppStrings.StringLookup.eh1msj65w(16594).ToLower())
+							if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16594).ToLower())
 							{
 								this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(array[0]);
 							}
@@ -1060,7 +1060,7 @@ namespace Hatim40Asil
 					// recording.
 					if (!this.chkBoxHatimSesiKapali.Checked)
 					{
-						if (this.mF.kariRecUyariOnOff == AppStrings.StringLookup.eh1msj65w(16628))
+						if (this.mF.kariRecUyariOnOff == AppStrings.StringLookup.GetString(16628))
 						{
 							this.mF.panelRecUyari.Show();
 							this.mF.panelRecUyari.BringToFront();
@@ -1080,7 +1080,7 @@ namespace Hatim40Asil
 					this.buttonRecList.Enabled = false;
 					int sayfaNo = 0;
 					sayfaNo = this.mF.PageNumber;
-                    string path = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16642));
+                    string path = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16642));
 					int num = 0;
 					// Counts existing files whose full path equals the page's recording name. An
 					// old file, when there is one, is deleted before the new recording starts.
@@ -1088,16 +1088,16 @@ namespace Hatim40Asil
 					for (int i = 0; i < files.Length; i++)
 					{
 						string c = files[i];
-                        if (c == path + AppStrings.StringLookup.eh1msj65w(16678) + sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16684))
+                        if (c == path + AppStrings.StringLookup.GetString(16678) + sayfaNo.ToString() + AppStrings.StringLookup.GetString(16684))
 						{
 							num++;
 						}
 					}
 					if (num > 0)
 					{
-                        this.FileDelWhenRec(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16696) + sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16734)));
+                        this.FileDelWhenRec(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16696) + sayfaNo.ToString() + AppStrings.StringLookup.GetString(16734)));
 					}
-                    string path2 = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16746) + sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16784));
+                    string path2 = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16746) + sayfaNo.ToString() + AppStrings.StringLookup.GetString(16784));
 					// The side file records which reciter was selected, in UTF-16. FileMode.Create
 					// overwrites any earlier one for the same page.
 					FileStream fileStream = new FileStream(path2, FileMode.Create, FileAccess.Write);
@@ -1109,7 +1109,7 @@ namespace Hatim40Asil
 					// with its output already set.
 					this.util = new RecordUtil();
 					this.util.Initialize();
-                    this.util.Encode(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(16796) + sayfaNo.ToString() + AppStrings.StringLookup.eh1msj65w(16834)));
+                    this.util.Encode(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16796) + sayfaNo.ToString() + AppStrings.StringLookup.GetString(16834)));
 					this.util.StartRecording();
 					this.mF.recPausePictBox.Image = global::Hatim40Asil.Properties.Resources.recWait;
 					this.mF.recPausePictBox.Visible = true;
@@ -1127,7 +1127,7 @@ namespace Hatim40Asil
 		private void comboSure_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int say = mF.PageNumber;
-			this.labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.eh1msj65w(16846) + say + AppStrings.StringLookup.eh1msj65w(16852) + mF.lablCuz + AppStrings.StringLookup.eh1msj65w(16862) + mF.cuzNO + AppStrings.StringLookup.eh1msj65w(16868) + mF.sureAd + AppStrings.StringLookup.eh1msj65w(16878) + mF.ayetNo;
+			this.labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.GetString(16846) + say + AppStrings.StringLookup.GetString(16852) + mF.lablCuz + AppStrings.StringLookup.GetString(16862) + mF.cuzNO + AppStrings.StringLookup.GetString(16868) + mF.sureAd + AppStrings.StringLookup.GetString(16878) + mF.ayetNo;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void comboSure_SelectionChangeCommitted(object sender, EventArgs e)
@@ -1173,7 +1173,7 @@ namespace Hatim40Asil
 		private void comboCuz_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int say = mF.PageNumber;
-			this.labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.eh1msj65w(16884) + say + AppStrings.StringLookup.eh1msj65w(16890) + mF.lablCuz + AppStrings.StringLookup.eh1msj65w(16900) + mF.cuzNO + AppStrings.StringLookup.eh1msj65w(16906) + mF.sureAd + AppStrings.StringLookup.eh1msj65w(16916) + mF.ayetNo;
+			this.labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.GetString(16884) + say + AppStrings.StringLookup.GetString(16890) + mF.lablCuz + AppStrings.StringLookup.GetString(16900) + mF.cuzNO + AppStrings.StringLookup.GetString(16906) + mF.sureAd + AppStrings.StringLookup.GetString(16916) + mF.ayetNo;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void comboCuz_SelectionChangeCommitted(object sender, EventArgs e)
@@ -1432,7 +1432,7 @@ namespace Hatim40Asil
 					this.swiBtnRpt.Value = false;
 					this.checkBoxRptAyah.Checked = false;
 					this.checkBoxRptSyf.Checked = true;
-					this.mF.rptSayfaOrAyet = AppStrings.StringLookup.eh1msj65w(16922);
+					this.mF.rptSayfaOrAyet = AppStrings.StringLookup.GetString(16922);
 					this.mF.repeatEnabled = false;
 				}
 				else if (this.mF.playingRecFile)
@@ -1440,14 +1440,14 @@ namespace Hatim40Asil
 					this.swiBtnRpt.Value = false;
 					this.checkBoxRptAyah.Checked = false;
 					this.checkBoxRptSyf.Checked = true;
-					this.mF.rptSayfaOrAyet = AppStrings.StringLookup.eh1msj65w(16936);
+					this.mF.rptSayfaOrAyet = AppStrings.StringLookup.GetString(16936);
 					this.mF.repeatEnabled = false;
 				}
 				else
 				{
 					if (this.swiBtnRpt.Value)
 					{
-						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.eh1msj65w(16950))
+						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16950))
 						{
 							this.checkBoxRptSyf.Checked = true;
 						}
@@ -1455,7 +1455,7 @@ namespace Hatim40Asil
 						{
 							this.checkBoxRptSyf.Checked = false;
 						}
-						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.eh1msj65w(16964))
+						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16964))
 						{
 							this.checkBoxRptAyah.Checked = true;
 						}
@@ -1467,7 +1467,7 @@ namespace Hatim40Asil
 					}
 					else
 					{
-						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.eh1msj65w(16976))
+						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16976))
 						{
 							this.checkBoxRptSyf.Checked = true;
 						}
@@ -1475,7 +1475,7 @@ namespace Hatim40Asil
 						{
 							this.checkBoxRptSyf.Checked = false;
 						}
-						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.eh1msj65w(16990))
+						if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16990))
 						{
 							this.checkBoxRptAyah.Checked = true;
 						}
@@ -1502,11 +1502,11 @@ namespace Hatim40Asil
 					{
 						if (this.checkBoxRptSyf.Checked)
 						{
-							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.eh1msj65w(17002);
+							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.GetString(17002);
 						}
 						else
 						{
-							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.eh1msj65w(17016);
+							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.GetString(17016);
 						}
 					}
 				}
@@ -1526,11 +1526,11 @@ namespace Hatim40Asil
 					{
 						if (this.checkBoxRptAyah.Checked)
 						{
-							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.eh1msj65w(17028);
+							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.GetString(17028);
 						}
 						else
 						{
-							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.eh1msj65w(17040);
+							this.mF.rptSayfaOrAyet = AppStrings.StringLookup.GetString(17040);
 						}
 					}
 				}
@@ -1558,8 +1558,8 @@ namespace Hatim40Asil
 						{
 							' '
 						});
-						comboBoxItem.Text = array2[0] + AppStrings.StringLookup.eh1msj65w(17054) + array[3] + AppStrings.StringLookup.eh1msj65w(17062);
-						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.eh1msj65w(17068) + array[7];
+						comboBoxItem.Text = array2[0] + AppStrings.StringLookup.GetString(17054) + array[3] + AppStrings.StringLookup.GetString(17062);
+						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.GetString(17068) + array[7];
 						this.comboSure.Items.Add(comboBoxItem);
 					}
 					else if (mF.displayNumber == 2)
@@ -1568,14 +1568,14 @@ namespace Hatim40Asil
 						{
 							' '
 						});
-						comboBoxItem.Text = array2[0] + AppStrings.StringLookup.eh1msj65w(17074) + array[3] + AppStrings.StringLookup.eh1msj65w(17082);
-						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.eh1msj65w(17088) + array[7];
+						comboBoxItem.Text = array2[0] + AppStrings.StringLookup.GetString(17074) + array[3] + AppStrings.StringLookup.GetString(17082);
+						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.GetString(17088) + array[7];
 						this.comboSure.Items.Add(comboBoxItem);
 					}
 					else if (mF.displayNumber == 3)
 					{
-						comboBoxItem.Text = array[8] + AppStrings.StringLookup.eh1msj65w(17094) + array[3] + AppStrings.StringLookup.eh1msj65w(17102);
-						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.eh1msj65w(17108) + array[7];
+						comboBoxItem.Text = array[8] + AppStrings.StringLookup.GetString(17094) + array[3] + AppStrings.StringLookup.GetString(17102);
+						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.GetString(17108) + array[7];
 						this.comboSure.Items.Add(comboBoxItem);
 					}
 				}
@@ -1605,21 +1605,21 @@ namespace Hatim40Asil
 				ComboBoxItem comboBoxItem = new ComboBoxItem();
 				if (this.mF.displayNumber == 1)
 				{
-                    comboBoxItem.Text = AppStrings.StringLookup.eh1msj65w(17114) + this.mF.lablCuz;
+                    comboBoxItem.Text = AppStrings.StringLookup.GetString(17114) + this.mF.lablCuz;
 					comboBoxItem.Tag = num.ToString();
 					this.comboCuz.Items.Add(comboBoxItem);
 					num += 21;
 				}
 				else if (this.mF.displayNumber == 2)
 				{
-					comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.eh1msj65w(17124);
+					comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17124);
 					comboBoxItem.Tag = num.ToString();
 					this.comboCuz.Items.Add(comboBoxItem);
 					num += 21;
 				}
 				else if (this.mF.displayNumber == 3)
 				{
-					comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.eh1msj65w(17132);
+					comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17132);
 					comboBoxItem.Tag = num.ToString();
 					this.comboCuz.Items.Add(comboBoxItem);
 					num += 21;
@@ -1630,21 +1630,21 @@ namespace Hatim40Asil
 					comboBoxItem = new ComboBoxItem();
 					if (this.mF.displayNumber == 1)
 					{
-						comboBoxItem.Text = num2.ToString() + AppStrings.StringLookup.eh1msj65w(17140) + this.mF.lablCuz;
+						comboBoxItem.Text = num2.ToString() + AppStrings.StringLookup.GetString(17140) + this.mF.lablCuz;
 						comboBoxItem.Tag = num.ToString();
 						this.comboCuz.Items.Add(comboBoxItem);
 						num += 20;
 					}
 					else if (this.mF.displayNumber == 2)
 					{
-						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.eh1msj65w(17148) + num2.ToString();
+						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17148) + num2.ToString();
 						comboBoxItem.Tag = num.ToString();
 						this.comboCuz.Items.Add(comboBoxItem);
 						num += 20;
 					}
 					else if (this.mF.displayNumber == 3)
 					{
-						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.eh1msj65w(17154) + num2.ToString();
+						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17154) + num2.ToString();
 						comboBoxItem.Tag = num.ToString();
 						this.comboCuz.Items.Add(comboBoxItem);
 						num += 20;
@@ -1670,11 +1670,11 @@ namespace Hatim40Asil
 		{			
 			System.Collections.ArrayList array = new System.Collections.ArrayList();			
 			string text = "";
-            string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(17160) + this.mF.selectedFlwPath + AppStrings.StringLookup.eh1msj65w(17172));
+            string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(17160) + this.mF.selectedFlwPath + AppStrings.StringLookup.GetString(17172));
 			MemoryStream memoryStream = new MemoryStream();
 			Atp.Compression.Zip zip = new Atp.Compression.Zip(fileName);
-            zip.Password = AppStrings.StringLookup.eh1msj65w(17184);
-            zip.ExtractFile(this.sayy.ToString() + AppStrings.StringLookup.eh1msj65w(17222), memoryStream);
+            zip.Password = AppStrings.StringLookup.GetString(17184);
+            zip.ExtractFile(this.sayy.ToString() + AppStrings.StringLookup.GetString(17222), memoryStream);
 			memoryStream.Position = 0L;
 			StreamReader streamReader = new StreamReader(memoryStream);
 			string strZipContent = streamReader.ReadToEnd();
@@ -1699,7 +1699,7 @@ namespace Hatim40Asil
 				});
 				if (this.surahAyahNo == array3[1])
 				{
-					if (this.mF.selectedFlwPath == AppStrings.StringLookup.eh1msj65w(17234).ToLower())
+					if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(17234).ToLower())
 					{
 						this.mF.okumaPosition = System.Convert.ToInt32(array3[0]);
 					}
@@ -1862,7 +1862,7 @@ namespace Hatim40Asil
 			{
 				this.chkBoxHatimSesiKapali.Checked = false;				
 				this.recordedFilesArray = new System.Collections.ArrayList();
-                DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.eh1msj65w(17268)));								
+                DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(17268)));								
 				FileInfo[] files = directoryInfo.GetFiles();
 				FileInfo[] array = files;
 				for (int i = 0; i < array.Length; i++)
@@ -1872,7 +1872,7 @@ namespace Hatim40Asil
 					{						
 						'.'
 					});
-					if (array2[1] != AppStrings.StringLookup.eh1msj65w(17304))
+					if (array2[1] != AppStrings.StringLookup.GetString(17304))
 						this.recordedFilesArray.Add(array2[0]);
 				}
 				this.recFormuAc();

@@ -11,18 +11,5 @@ namespace AppStrings
         {
             return "";
         }
-
-        public static string eh1msj65w(int id)
-        {
-            return "";
-        }
-
-        public static class StringTable
-        {
-            public static string eh1msj65w(int id)
-            {
-                return "";
-            }
-        }
     }
 }
