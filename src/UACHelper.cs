@@ -14,7 +14,7 @@ namespace Hatim40Asil
         /// it asks without the secure desktop (PromptOnSecureDesktop 0), 3 when it asks on it.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void LNC()
+        public void ReadUacLevel()
         {
             try
             {

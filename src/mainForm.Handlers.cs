@@ -635,7 +635,7 @@ namespace Hatim40Asil
             if (!enAzVista())
                 return;
             UACHelper uACHelper = new UACHelper();
-            uACHelper.LNC();
+            uACHelper.ReadUacLevel();
             bool IsAdmin = new WindowsPrincipal(WindowsIdentity.GetCurrent()).IsInRole(WindowsBuiltInRole.Administrator);
             if (uacOnOff == 1)
             {
