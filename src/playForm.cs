@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,12 +73,12 @@ namespace Hatim40Asil
 		public string pageNo;
 		public string surahAyahNo;
 		public bool isOpenRecFr;
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public playForm(mainForm m)
 		{
 			// The executable's folder is the base for every relative path this form builds: the
 			// follow archives, the recordings folder and the temp folder.
-			this.exeDirectory = global::System.IO.Path.GetDirectoryName(global::System.Reflection.Assembly.GetExecutingAssembly().Location);
+			this.exeDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 			this._assembly = System.Reflection.Assembly.GetExecutingAssembly();
 			this.sayy = 0;
 			this.pageNo = "";
@@ -93,8 +94,8 @@ namespace Hatim40Asil
 		/// only while panelHatimKapali is 0; otherwise everything falls through to the base
 		/// handler.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override bool ProcessCmdKey(ref global::System.Windows.Forms.Message msg, global::System.Windows.Forms.Keys keyData)
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			try
 			{
@@ -102,21 +103,19 @@ namespace Hatim40Asil
 				// through untouched.
 				if (this.mF.panelHatimKapali == 0)
 				{
-					// Space|LButton|MButton adds up to 0x25, the Left arrow key code, so this is
-					// Ctrl+Shift+Left. It is swallowed so the focused control cannot act on it.
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Shift | Keys.Control | Keys.LButton | Keys.MButton))
+					// Ctrl+Shift+Left is swallowed so the focused control cannot act on it.
+					if (keyData == (Keys.Left | Keys.Shift | Keys.Control))
 					{
 						return true;
 					}
-					// Space|LButton|RButton|MButton adds up to 0x27, the Right arrow key code:
 					// Ctrl+Shift+Right, also swallowed.
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Shift | Keys.Control | Keys.LButton | Keys.RButton | Keys.MButton))
+					if (keyData == (Keys.Right | Keys.Shift | Keys.Control))
 					{
 						return true;
 					}
 					// Ctrl+R starts a recording. When the record button is disabled, for example
 					// during playback, the key is handed back unhandled.
-					if (keyData == (global::System.Windows.Forms.Keys.R | Keys.Control))
+					if (keyData == (Keys.R | Keys.Control))
 					{
 						if (!this.btnRec.Enabled)
 						{
@@ -141,7 +140,7 @@ namespace Hatim40Asil
 					}
 					// Ctrl+L opens the list of recorded pages. It is refused while a recording is
 					// running.
-					if (keyData == (global::System.Windows.Forms.Keys.L | Keys.Control))
+					if (keyData == (Keys.L | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -164,7 +163,7 @@ namespace Hatim40Asil
 					// Ctrl+T flips the repeat switch. Setting swiBtnRpt.Value raises
 					// swiBtnRpt_ValueChanged, which does the actual work. The key is refused
 					// during recording and during playback of a user recording.
-					if (keyData == (global::System.Windows.Forms.Keys.T | Keys.Control))
+					if (keyData == (Keys.T | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -189,7 +188,7 @@ namespace Hatim40Asil
 					}
 					// Ctrl+P and Ctrl+A always leave exactly one of the page/verse repeat boxes
 					// checked. Each box's CheckedChanged handler updates mF.rptSayfaOrAyet.
-					if (keyData == (global::System.Windows.Forms.Keys.P | Keys.Control))
+					if (keyData == (Keys.P | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -214,7 +213,7 @@ namespace Hatim40Asil
 						}
 						return true;
 					}
-					if (keyData == (global::System.Windows.Forms.Keys.A | Keys.Control))
+					if (keyData == (Keys.A | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -241,7 +240,7 @@ namespace Hatim40Asil
 					}
 					// Ctrl+S focuses the surah list. A key is sent to drop the list down only when
 					// there is more than one item to choose from.
-					if (keyData == (global::System.Windows.Forms.Keys.S | Keys.Control))
+					if (keyData == (Keys.S | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -254,7 +253,7 @@ namespace Hatim40Asil
                         }
 						return true;
 					}
-					if (keyData == (global::System.Windows.Forms.Keys.C | Keys.Control))
+					if (keyData == (Keys.C | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -267,7 +266,7 @@ namespace Hatim40Asil
                         }
 						return true;
 					}
-					if (keyData == (global::System.Windows.Forms.Keys.G | Keys.Control))
+					if (keyData == (Keys.G | Keys.Control))
 					{
 						if (this.mF.recording)
 						{
@@ -279,10 +278,9 @@ namespace Hatim40Asil
 						}
 						return true;
 					}
-					// Space|LButton|RButton|MButton is 0x27 (Right arrow), so Ctrl+Right goes to
-					// the next page. Both motion timers stop first so the highlight does not keep
-					// moving on the old page.
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Control | Keys.LButton | Keys.RButton | Keys.MButton))
+					// Ctrl+Right goes to the next page. Both motion timers stop first so the
+					// highlight does not keep moving on the old page.
+					if (keyData == (Keys.Right | Keys.Control))
 					{
 						if (!this.mF.recording)
 						{
@@ -292,9 +290,9 @@ namespace Hatim40Asil
 						}
 						return true;
 					}
-					// 0x25 (Left arrow): Ctrl+Left goes to the previous page. Page changes are
-					// blocked while recording, because the recording is tied to the page.
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Control | Keys.LButton | Keys.MButton))
+					// Ctrl+Left goes to the previous page. Page changes are blocked while
+					// recording, because the recording is tied to the page.
+					if (keyData == (Keys.Left | Keys.Control))
 					{
 						if (!this.mF.recording)
 						{
@@ -304,24 +302,23 @@ namespace Hatim40Asil
 						}
 						return true;
 					}
-					// 0x26 (Up arrow) and, below, Space|Back = 0x28 (Down arrow): Ctrl+Up,
-					// Ctrl+Down and Escape are swallowed with no action.
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Control | Keys.MButton | Keys.RButton))
+					// Ctrl+Up, Ctrl+Down and Escape are swallowed with no action.
+					if (keyData == (Keys.Up | Keys.Control))
 					{
 						return true;
 					}
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Back | Keys.Control))
+					if (keyData == (Keys.Down | Keys.Control))
 					{
 						return true;
 					}
-					if (keyData == global::System.Windows.Forms.Keys.Escape)
+					if (keyData == Keys.Escape)
 					{
 						return true;
 					}
 					// Ctrl+D stops like btnStop_Click. Unlike that handler, it leaves the volume
 					// attribute, btnBookmark and the player label as they are, and it places
 					// btnNext/btnPrev at 25 scaled pixels instead of 50.
-					if (keyData == (global::System.Windows.Forms.Keys.D | Keys.Control))
+					if (keyData == (Keys.D | Keys.Control))
 					{
 						this.mF.timerObjMoving.Stop();
 						this.mF.timerSarma.Stop();
@@ -374,13 +371,11 @@ namespace Hatim40Asil
 							this.mF.playingRecFile = false;
 							this.mF.selectedKariPath = mF.oldSelectedKariPath;
 							this.mF.selectedFlwPath = mF.oldSelectedFlwPath;
-							string text = "";
                             string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16180) + this.mF.selectedFlwPath + AppStrings.StringLookup.GetString(16192));
 							MemoryStream memoryStream = new MemoryStream();
 							Atp.Compression.Zip zip = new Atp.Compression.Zip(fileName);
                             zip.Password = AppStrings.StringLookup.GetString(16204);
-							int sayfaNo = 0;
-							sayfaNo = this.mF.PageNumber;
+							int sayfaNo = this.mF.PageNumber;
 							// Entries in the archive are named by page number. Entries are
 							// separated by '|'. The last split element is dropped because the text
 							// ends with a separator; for "a|b|" only "a" and "b" are kept.
@@ -388,17 +383,13 @@ namespace Hatim40Asil
 							memoryStream.Position = 0L;
 							StreamReader streamReader = new StreamReader(memoryStream);
 							string strZipContent = streamReader.ReadToEnd();
-							text = strZipContent;
-							string[] array = text.Split(new char[]
-							{
-								'|'
-							});
-							for (int i = 0; i < array.Length - 1; i++)
+							string[] girdiler = strZipContent.Split('|');
+							for (int i = 0; i < girdiler.Length - 1; i++)
 							{
 								// Entries are appended without clearing xyKoordinatArray, so this
 								// relies on calmaIsleminiDurdur/other code having emptied it
 								// beforehand.
-								this.mF.xyKoordinatArray.Add(array[i]);
+								this.mF.xyKoordinatArray.Add(girdiler[i]);
 							}
 							memoryStream.Close();
 							zip.Close();
@@ -409,21 +400,15 @@ namespace Hatim40Asil
 									// Entry 0 is the highlight box as width*height*left*top in
 									// unscaled pixels. Each value is multiplied by scaleOran; with
 									// scaleOran 1.5, a width of 200 becomes 300.
-									string[] array2 = this.mF.xyKoordinatArray[0].ToString().Split(new char[]
-									{
-										'*'
-									});
-									this.mF.panelKare.Width = (int)(System.Convert.ToDouble(array2[0]) * this.mF.scaleOran);
-									this.mF.panelKare.Height = (int)(System.Convert.ToDouble(array2[1]) * this.mF.scaleOran);
-									this.mF.panelKare.Left = (int)(System.Convert.ToDouble(array2[2]) * this.mF.scaleOran);
-									this.mF.panelKare.Top = (int)(System.Convert.ToDouble(array2[3]) * this.mF.scaleOran);
+									string[] kareOlcu = this.mF.xyKoordinatArray[0].ToString().Split('*');
+									this.mF.panelKare.Width = (int)(System.Convert.ToDouble(kareOlcu[0]) * this.mF.scaleOran);
+									this.mF.panelKare.Height = (int)(System.Convert.ToDouble(kareOlcu[1]) * this.mF.scaleOran);
+									this.mF.panelKare.Left = (int)(System.Convert.ToDouble(kareOlcu[2]) * this.mF.scaleOran);
+									this.mF.panelKare.Top = (int)(System.Convert.ToDouble(kareOlcu[3]) * this.mF.scaleOran);
 									// Entry 1 is the first verse, as position*verseRef. Its
 									// reference becomes the starting verse for verse repeat.
-									string[] array3 = this.mF.xyKoordinatArray[1].ToString().Split(new char[]
-									{
-										'*'
-									});									
-									this.mF.repeatAyetBasNo = array3[1];
+									string[] ilkAyet = this.mF.xyKoordinatArray[1].ToString().Split('*');
+									this.mF.repeatAyetBasNo = ilkAyet[1];
 								}
 							}
 							this.mF.calmayaBasla();
@@ -436,7 +421,7 @@ namespace Hatim40Asil
 					}
 					// Ctrl+Space toggles play and pause with the same logic as
 					// btnPlay_Click/btnPause_Click. It is ignored while recording.
-					if (keyData == (global::System.Windows.Forms.Keys.Space | Keys.Control))
+					if (keyData == (Keys.Space | Keys.Control))
 					{
 
 						if (!this.mF.recording)
@@ -446,32 +431,29 @@ namespace Hatim40Asil
 							// instead.
 							if (this.mF.repeatEnabled & !this.mF.paused)
 							{
-								string[] array4 = this.mF.xyKoordinatArray[1].ToString().Split(new char[]
-								{
-									'*'
-								});
+								string[] ilkAyet = this.mF.xyKoordinatArray[1].ToString().Split('*');
 								// Follow positions are stored as-is for the one follow set named
 								// here. For every other set they are doubled to get a stream byte
 								// position; a stored 1000 becomes 1000 or 2000.
 								if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16254).ToLower())
 								{
-									this.mF.okumaPosition = System.Convert.ToInt32(array4[0]);
+									this.mF.okumaPosition = System.Convert.ToInt32(ilkAyet[0]);
 								}
 								else
 								{
-									this.mF.okumaPosition = System.Convert.ToInt32(array4[0]) * 2;
+									this.mF.okumaPosition = System.Convert.ToInt32(ilkAyet[0]) * 2;
 								}
 								if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16288).ToLower())
 								{
-									this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(array4[0]);
+									this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(ilkAyet[0]);
 								}
 								else
 								{
-									this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(array4[0]) * 2;
+									this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(ilkAyet[0]) * 2;
 								}
 								
-								this.mF.repeatAyetBasNo = array4[1];
-								this.mF.sayfaBasReferans = array4[1];
+								this.mF.repeatAyetBasNo = ilkAyet[1];
+								this.mF.sayfaBasReferans = ilkAyet[1];
 							}
 							if (!this.mF.playing)
 							{
@@ -537,7 +519,7 @@ namespace Hatim40Asil
 		/// match play/pause/record state, repeat and translation options, and the verse-to-page
 		/// table.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void playForm_Load(object sender, EventArgs e)
 		{
 			try
@@ -638,7 +620,7 @@ namespace Hatim40Asil
 				{
 					this.swiBtnRpt.Value = false;
 				}
-				// rptSayfaOrAyet holds a mode text. Each box is checked only when it equals its
+				// rptSayfaOrAyet holds a mode satir. Each box is checked only when it equals its
 				// own mode value, so an unknown value leaves both unchecked.
 				if (this.mF.rptSayfaOrAyet == AppStrings.StringLookup.GetString(16322))
 				{
@@ -684,15 +666,14 @@ namespace Hatim40Asil
 					this.btnHatimOnOff.Image = global::Hatim40Asil.Properties.Resources.hatimKapali;
 					this.btnHatimOnOff.PressedImage = global::Hatim40Asil.Properties.Resources.hatimKapaliPrs;
 				}
-				string text;
+				string satir;
 				// Embedded resource read as UTF-16. Each line is one "surah.ayah*page" record used
 				// by the Go box to find a verse's page.
 				using (StreamReader streamReader = new System.IO.StreamReader(this._assembly.GetManifestResourceStream(AppStrings.StringLookup.GetString(16348)), Encoding.Unicode))
 				{
-					text = "";
-					while ((text = streamReader.ReadLine()) != null)
+					while ((satir = streamReader.ReadLine()) != null)
 					{						
-						this.syfSurAyNoArray.Add(text.ToString());
+						this.syfSurAyNoArray.Add(satir);
 					}
 				}
                 // The temp folder is created on demand. CreateDirectory does nothing if the folder
@@ -700,7 +681,7 @@ namespace Hatim40Asil
                 string pathTempDir = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16410));
 				if (!Directory.Exists(pathTempDir))
 				{
-					DirectoryInfo directoryInfo = Directory.CreateDirectory(pathTempDir);
+					Directory.CreateDirectory(pathTempDir);
 				}
 				// The combos are filled on the first timer tick rather than here, so the form
 				// shows before the lists are built.
@@ -712,11 +693,11 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void playForm_Shown(object sender, EventArgs e)
 		{
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void playForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			try
@@ -740,7 +721,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void playForm_MouseMove(object sender, MouseEventArgs e)
 		{
 			try
@@ -756,7 +737,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void timer1_Tick(object sender, EventArgs e)
 		{
 			try
@@ -771,7 +752,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void timerComboLoader_Tick(object sender, EventArgs e)
 		{
 			// The timer is stopped first so the lists are built only once.
@@ -785,11 +766,11 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboSure_Click(object sender, EventArgs e)
 		{
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnStop_Click(object sender, EventArgs e)
 		{
 			try
@@ -849,25 +830,19 @@ namespace Hatim40Asil
 						this.mF.playingRecFile = false;
 						this.mF.selectedKariPath = mF.oldSelectedKariPath;
 						this.mF.selectedFlwPath = mF.oldSelectedFlwPath;
-						string text = "";
                         string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16486) + this.mF.selectedFlwPath + AppStrings.StringLookup.GetString(16498));
 						MemoryStream memoryStream = new MemoryStream();
 						Atp.Compression.Zip zip = new Atp.Compression.Zip(fileName);
                         zip.Password = AppStrings.StringLookup.GetString(16510);
-						int sayfaNo = 0;
-						sayfaNo = this.mF.PageNumber;
+						int sayfaNo = this.mF.PageNumber;
                         zip.ExtractFile(sayfaNo.ToString() + AppStrings.StringLookup.GetString(16548), memoryStream);
 						memoryStream.Position = 0L;
 						StreamReader streamReader = new StreamReader(memoryStream);
 						string strZipContent = streamReader.ReadToEnd();
-						text = strZipContent;
-						string[] array = text.Split(new char[]
+						string[] girdiler = strZipContent.Split('|');
+						for (int i = 0; i < girdiler.Length - 1; i++)
 						{
-							'|'
-						});
-						for (int i = 0; i < array.Length - 1; i++)
-						{
-							this.mF.xyKoordinatArray.Add(array[i]);
+							this.mF.xyKoordinatArray.Add(girdiler[i]);
 						}
 						memoryStream.Close();
 						zip.Close();
@@ -875,19 +850,13 @@ namespace Hatim40Asil
 						{
 							if (this.mF.xyKoordinatArray.Count > 0)
 							{
-								string[] array2 = this.mF.xyKoordinatArray[0].ToString().Split(new char[]
-								{
-									'*'
-								});
-								this.mF.panelKare.Width = (int)(System.Convert.ToDouble(array2[0]) * this.mF.scaleOran);
-								this.mF.panelKare.Height = (int)(System.Convert.ToDouble(array2[1]) * this.mF.scaleOran);
-								this.mF.panelKare.Left = (int)(System.Convert.ToDouble(array2[2]) * this.mF.scaleOran);
-								this.mF.panelKare.Top = (int)(System.Convert.ToDouble(array2[3]) * this.mF.scaleOran);
-								string[] array3 = this.mF.xyKoordinatArray[1].ToString().Split(new char[]
-								{
-									'*'
-								});								
-								this.mF.repeatAyetBasNo = array3[1];
+								string[] kareOlcu = this.mF.xyKoordinatArray[0].ToString().Split('*');
+								this.mF.panelKare.Width = (int)(System.Convert.ToDouble(kareOlcu[0]) * this.mF.scaleOran);
+								this.mF.panelKare.Height = (int)(System.Convert.ToDouble(kareOlcu[1]) * this.mF.scaleOran);
+								this.mF.panelKare.Left = (int)(System.Convert.ToDouble(kareOlcu[2]) * this.mF.scaleOran);
+								this.mF.panelKare.Top = (int)(System.Convert.ToDouble(kareOlcu[3]) * this.mF.scaleOran);
+								string[] ilkAyet = this.mF.xyKoordinatArray[1].ToString().Split('*');
+								this.mF.repeatAyetBasNo = ilkAyet[1];
 							}
 						}
 						this.mF.calmayaBasla();
@@ -902,7 +871,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnPause_Click(object sender, EventArgs e)
 		{
 			try
@@ -964,7 +933,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnPlay_Click(object sender, EventArgs e)
 		{
 			try
@@ -975,29 +944,26 @@ namespace Hatim40Asil
 					{
 						if (this.mF.repeatEnabled & !this.mF.paused)
 						{
-							string[] array = this.mF.xyKoordinatArray[1].ToString().Split(new char[]
-							{
-								'*'
-							});
+							string[] ilkAyet = this.mF.xyKoordinatArray[1].ToString().Split('*');
 							if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16560).ToLower())
 							{
-								this.mF.okumaPosition = System.Convert.ToInt32(array[0]);
+								this.mF.okumaPosition = System.Convert.ToInt32(ilkAyet[0]);
 							}
 							else
 							{
-								this.mF.okumaPosition = System.Convert.ToInt32(array[0]) * 2;
+								this.mF.okumaPosition = System.Convert.ToInt32(ilkAyet[0]) * 2;
 							}
 							if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(16594).ToLower())
 							{
-								this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(array[0]);
+								this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(ilkAyet[0]);
 							}
 							else
 							{
-								this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(array[0]) * 2;
+								this.mF.repeatAyetOkumaPos = System.Convert.ToInt32(ilkAyet[0]) * 2;
 							}
 							
-							this.mF.repeatAyetBasNo = array[1];
-							this.mF.sayfaBasReferans = array[1];
+							this.mF.repeatAyetBasNo = ilkAyet[1];
+							this.mF.sayfaBasReferans = ilkAyet[1];
 						}
 						if (!this.mF.playing)
 						{
@@ -1035,7 +1001,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnRec_Click(object sender, EventArgs e)
 		{
 			if (this.mF.panelHatimKapali == 0)
@@ -1048,7 +1014,7 @@ namespace Hatim40Asil
 		/// the reciter path, starts capture into a page-named file, then starts page playback for
 		/// the user to follow. It does nothing when a recording is already running.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void startRec()
 		{			
 			try
@@ -1078,10 +1044,9 @@ namespace Hatim40Asil
 					btnRec.HoverImage = global::Hatim40Asil.Properties.Resources.recPrs;
 					this.btnPlay.Enabled = false;
 					this.buttonRecList.Enabled = false;
-					int sayfaNo = 0;
-					sayfaNo = this.mF.PageNumber;
+					int sayfaNo = this.mF.PageNumber;
                     string path = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16642));
-					int num = 0;
+					int eskiKayitSay = 0;
 					// Counts existing files whose full path equals the page's recording name. An
 					// old file, when there is one, is deleted before the new recording starts.
 					string[] files = Directory.GetFiles(path);
@@ -1090,10 +1055,10 @@ namespace Hatim40Asil
 						string c = files[i];
                         if (c == path + AppStrings.StringLookup.GetString(16678) + sayfaNo.ToString() + AppStrings.StringLookup.GetString(16684))
 						{
-							num++;
+							eskiKayitSay++;
 						}
 					}
-					if (num > 0)
+					if (eskiKayitSay > 0)
 					{
                         this.FileDelWhenRec(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(16696) + sayfaNo.ToString() + AppStrings.StringLookup.GetString(16734)));
 					}
@@ -1123,13 +1088,13 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboSure_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int say = mF.PageNumber;
 			this.labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.GetString(16846) + say + AppStrings.StringLookup.GetString(16852) + mF.lablCuz + AppStrings.StringLookup.GetString(16862) + mF.cuzNO + AppStrings.StringLookup.GetString(16868) + mF.sureAd + AppStrings.StringLookup.GetString(16878) + mF.ayetNo;
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboSure_SelectionChangeCommitted(object sender, EventArgs e)
 		{
 			try
@@ -1150,12 +1115,9 @@ namespace Hatim40Asil
 						this.mF.calmaIsleminiDurdur();						
 						ComboBoxItem comboBoxItem = this.comboSure.SelectedItem as ComboBoxItem;
 						// The item Tag is "page*surahAyah", built in loadSureCombo.
-						string[] array = comboBoxItem.Tag.ToString().Split(new char[]
-						{
-							'*'
-						});
-						this.pageNo = array[0];
-						this.surahAyahNo = array[1];
+						string[] etiket = comboBoxItem.Tag.ToString().Split('*');
+						this.pageNo = etiket[0];
+						this.surahAyahNo = etiket[1];
 						// PageNumber is set one below the target because nextSayfa advances by
 						// one; picking page 50 stores 49 and nextSayfa shows 50. sayy and
 						// surahAyahNo are kept for playFormSureninBaslangiciniBul.
@@ -1169,13 +1131,13 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboCuz_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int say = mF.PageNumber;
 			this.labelSayfaNo.Text = mF.bookmarkSayfa + AppStrings.StringLookup.GetString(16884) + say + AppStrings.StringLookup.GetString(16890) + mF.lablCuz + AppStrings.StringLookup.GetString(16900) + mF.cuzNO + AppStrings.StringLookup.GetString(16906) + mF.sureAd + AppStrings.StringLookup.GetString(16916) + mF.ayetNo;
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboCuz_SelectionChangeCommitted(object sender, EventArgs e)
 		{
 			try
@@ -1204,7 +1166,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBoxGit_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			try
@@ -1241,30 +1203,27 @@ namespace Hatim40Asil
 							}
 							else if (this.textBoxGit.Text != "")
 							{
-								string[] array = this.textBoxGit.Text.Split(new char[]
-								{
-									'.'
-								});
-								if (array.Length == 0 | array.Length == -1)
+								string[] girilen = this.textBoxGit.Text.Split('.');
+								if (girilen.Length == 0 | girilen.Length == -1)
 								{
                                     System.Windows.Forms.MessageBox.Show(this.mF.hataliGirisUyari);
 									return;
 								}
-								if (array.Length == 1)
+								if (girilen.Length == 1)
 								{
-									int num;
+									int sayfa;
 									// Page numbers below 2 are raised to 2; "1" or "0" opens page
 									// 2. Pages over 606 are rejected. Text that is not a number
 									// throws, and the empty catch swallows it.
 									if (System.Convert.ToInt32(this.textBoxGit.Text) > 2)
 									{
-										num = System.Convert.ToInt32(this.textBoxGit.Text);
+										sayfa = System.Convert.ToInt32(this.textBoxGit.Text);
 									}
 									else
 									{
-										num = 2;
+										sayfa = 2;
 									}
-									if (this.textBoxGit.Text != "" & num > 606)
+									if (this.textBoxGit.Text != "" & sayfa > 606)
 									{
                                         System.Windows.Forms.MessageBox.Show(this.mF.hataliGirisUyari);
 										return;
@@ -1279,33 +1238,26 @@ namespace Hatim40Asil
 									this.mF.cuzComboClicked = true;
 									this.mF.calmaIsleminiDurdur();
 									// One below the target because nextSayfa advances one page.
-									this.mF.PageNumber = num - 1;
+									this.mF.PageNumber = sayfa - 1;
 									this.mF.nextSayfa();
 									this.textBoxGit.Text = "";
 								}
-								else if (array.Length > 1)
+								else if (girilen.Length > 1)
 								{									
-									string[] array2 = this.textBoxGit.Text.Split(new char[]
-									{
-										'.'
-									});
 									// The surah must be 1 to 114. The verse is checked against
 									// field 0 of the surah's row, matched on field 3, as that
 									// surah's verse count.
-									if (System.Convert.ToInt32(array2[0]) > 114 | System.Convert.ToInt32(array2[0]) < 1)
+									if (System.Convert.ToInt32(girilen[0]) > 114 | System.Convert.ToInt32(girilen[0]) < 1)
 									{
                                         System.Windows.Forms.MessageBox.Show(this.mF.hataliGirisUyari);
 										return;
 									}
-									foreach (string text in this.mF.surelerArray)
+									foreach (string sureSatiri in this.mF.surelerArray)
 									{
-										string[] array3 = text.Split(new char[]
+										string[] sure = sureSatiri.Split('*');
+										if (sure[3] == girilen[0])
 										{
-											'*'
-										});
-										if (array3[3] == array2[0])
-										{
-											if (System.Convert.ToInt32(array2[1]) > System.Convert.ToInt32(array3[0]) | System.Convert.ToInt32(array2[1]) < 1)
+											if (System.Convert.ToInt32(girilen[1]) > System.Convert.ToInt32(sure[0]) | System.Convert.ToInt32(girilen[1]) < 1)
 											{
                                                 System.Windows.Forms.MessageBox.Show(this.mF.hataliGirisUyari);
 												return;
@@ -1325,18 +1277,15 @@ namespace Hatim40Asil
 									// text sets the page; the last match wins. If nothing matches,
 									// PageNumber is unchanged and nextSayfa just moves one page
 									// on.
-									foreach (string text2 in this.syfSurAyNoArray)
+									foreach (string satir in this.syfSurAyNoArray)
 									{
-										string[] array4 = text2.Split(new char[]
+										string[] syfSurAy = satir.Split('*');
+										if (syfSurAy[0] == this.textBoxGit.Text)
 										{
-											'*'
-										});
-										if (array4[0] == this.textBoxGit.Text)
-										{
-											this.mF.PageNumber = System.Convert.ToInt32(array4[1]) - 1;
-											this.sayy = System.Convert.ToInt32(array4[1]);
-											this.pageNo = array4[1];
-											this.surahAyahNo = array4[0];
+											this.mF.PageNumber = System.Convert.ToInt32(syfSurAy[1]) - 1;
+											this.sayy = System.Convert.ToInt32(syfSurAy[1]);
+											this.pageNo = syfSurAy[1];
+											this.surahAyahNo = syfSurAy[0];
 										}
 									}
 									this.mF.nextSayfa();
@@ -1351,7 +1300,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void chkBoxHatimSesiKapali_CheckedChanged(object sender, EventArgs e)
 		{
 			try
@@ -1375,12 +1324,12 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnGit_Click(object sender, EventArgs e)
 		{
             System.Windows.Forms.MessageBox.Show(this.mF.helpOnPlayForm);
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void chkBoxMealGost_CheckedChanged(object sender, EventArgs e)
 		{
 			try
@@ -1408,7 +1357,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void swiBtnRpt_ValueChanged(object sender, EventArgs e)
 		{
 			if (this.mF.panelHatimKapali == 0)
@@ -1422,7 +1371,7 @@ namespace Hatim40Asil
 		/// rptSayfaOrAyet and mF.repeatEnabled follows the switch. Setting swiBtnRpt.Value inside
 		/// can raise ValueChanged again; the repeated pass sets the same values.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void swiBtn()
 		{
 			try
@@ -1491,7 +1440,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void checkBoxRptSyf_CheckedChanged(object sender, EventArgs e)
 		{
 			try
@@ -1515,7 +1464,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void checkBoxRptAyah_CheckedChanged(object sender, EventArgs e)
 		{
 			try
@@ -1539,43 +1488,34 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void loadSureCombo()
 		{
 			try
 			{
 				this.comboSure.Items.Clear();
-				foreach (string text in this.mF.surelerArray)
+				foreach (string sureSatiri in this.mF.surelerArray)
 				{
-					string[] array = text.Split(new char[]
-					{
-						'*'
-					});
+					string[] sure = sureSatiri.Split('*');
 					ComboBoxItem comboBoxItem = new ComboBoxItem();
 					if (mF.displayNumber == 1)
 					{
-						string[] array2 = array[1].Split(new char[]
-						{
-							' '
-						});
-						comboBoxItem.Text = array2[0] + AppStrings.StringLookup.GetString(17054) + array[3] + AppStrings.StringLookup.GetString(17062);
-						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.GetString(17068) + array[7];
+						string[] kelimeler = sure[1].Split(' ');
+						comboBoxItem.Text = kelimeler[0] + AppStrings.StringLookup.GetString(17054) + sure[3] + AppStrings.StringLookup.GetString(17062);
+						comboBoxItem.Tag = sure[6] + AppStrings.StringLookup.GetString(17068) + sure[7];
 						this.comboSure.Items.Add(comboBoxItem);
 					}
 					else if (mF.displayNumber == 2)
 					{
-						string[] array2 = array[2].Split(new char[]
-						{
-							' '
-						});
-						comboBoxItem.Text = array2[0] + AppStrings.StringLookup.GetString(17074) + array[3] + AppStrings.StringLookup.GetString(17082);
-						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.GetString(17088) + array[7];
+						string[] kelimeler = sure[2].Split(' ');
+						comboBoxItem.Text = kelimeler[0] + AppStrings.StringLookup.GetString(17074) + sure[3] + AppStrings.StringLookup.GetString(17082);
+						comboBoxItem.Tag = sure[6] + AppStrings.StringLookup.GetString(17088) + sure[7];
 						this.comboSure.Items.Add(comboBoxItem);
 					}
 					else if (mF.displayNumber == 3)
 					{
-						comboBoxItem.Text = array[8] + AppStrings.StringLookup.GetString(17094) + array[3] + AppStrings.StringLookup.GetString(17102);
-						comboBoxItem.Tag = array[6] + AppStrings.StringLookup.GetString(17108) + array[7];
+						comboBoxItem.Text = sure[8] + AppStrings.StringLookup.GetString(17094) + sure[3] + AppStrings.StringLookup.GetString(17102);
+						comboBoxItem.Tag = sure[6] + AppStrings.StringLookup.GetString(17108) + sure[7];
 						this.comboSure.Items.Add(comboBoxItem);
 					}
 				}
@@ -1595,61 +1535,61 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void loadCuzCombo()
 		{
 			try
 			{
 				this.comboCuz.Items.Clear();
-				int num = 2;
+				int cuzSayfa = 2;
 				ComboBoxItem comboBoxItem = new ComboBoxItem();
 				if (this.mF.displayNumber == 1)
 				{
                     comboBoxItem.Text = AppStrings.StringLookup.GetString(17114) + this.mF.lablCuz;
-					comboBoxItem.Tag = num.ToString();
+					comboBoxItem.Tag = cuzSayfa.ToString();
 					this.comboCuz.Items.Add(comboBoxItem);
-					num += 21;
+					cuzSayfa += 21;
 				}
 				else if (this.mF.displayNumber == 2)
 				{
 					comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17124);
-					comboBoxItem.Tag = num.ToString();
+					comboBoxItem.Tag = cuzSayfa.ToString();
 					this.comboCuz.Items.Add(comboBoxItem);
-					num += 21;
+					cuzSayfa += 21;
 				}
 				else if (this.mF.displayNumber == 3)
 				{
 					comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17132);
-					comboBoxItem.Tag = num.ToString();
+					comboBoxItem.Tag = cuzSayfa.ToString();
 					this.comboCuz.Items.Add(comboBoxItem);
-					num += 21;
+					cuzSayfa += 21;
 				}
-				int num2 = 2;
-				while (num2 <= 30)
+				int cuz = 2;
+				while (cuz <= 30)
 				{
 					comboBoxItem = new ComboBoxItem();
 					if (this.mF.displayNumber == 1)
 					{
-						comboBoxItem.Text = num2.ToString() + AppStrings.StringLookup.GetString(17140) + this.mF.lablCuz;
-						comboBoxItem.Tag = num.ToString();
+						comboBoxItem.Text = cuz.ToString() + AppStrings.StringLookup.GetString(17140) + this.mF.lablCuz;
+						comboBoxItem.Tag = cuzSayfa.ToString();
 						this.comboCuz.Items.Add(comboBoxItem);
-						num += 20;
+						cuzSayfa += 20;
 					}
 					else if (this.mF.displayNumber == 2)
 					{
-						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17148) + num2.ToString();
-						comboBoxItem.Tag = num.ToString();
+						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17148) + cuz.ToString();
+						comboBoxItem.Tag = cuzSayfa.ToString();
 						this.comboCuz.Items.Add(comboBoxItem);
-						num += 20;
+						cuzSayfa += 20;
 					}
 					else if (this.mF.displayNumber == 3)
 					{
-						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17154) + num2.ToString();
-						comboBoxItem.Tag = num.ToString();
+						comboBoxItem.Text = this.mF.lablCuz + AppStrings.StringLookup.GetString(17154) + cuz.ToString();
+						comboBoxItem.Tag = cuzSayfa.ToString();
 						this.comboCuz.Items.Add(comboBoxItem);
-						num += 20;
+						cuzSayfa += 20;
 					}
-					num2++;
+					cuz++;
 				}
 				if (System.Convert.ToString(this.mF.cuzNO) != "" && System.Convert.ToString(this.mF.sureNo) != "")
 				{
@@ -1665,11 +1605,10 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void playFormSureninBaslangiciniBul()
 		{			
-			System.Collections.ArrayList array = new System.Collections.ArrayList();			
-			string text = "";
+			System.Collections.ArrayList kayitlar = new System.Collections.ArrayList();			
             string fileName = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(17160) + this.mF.selectedFlwPath + AppStrings.StringLookup.GetString(17172));
 			MemoryStream memoryStream = new MemoryStream();
 			Atp.Compression.Zip zip = new Atp.Compression.Zip(fileName);
@@ -1678,34 +1617,27 @@ namespace Hatim40Asil
 			memoryStream.Position = 0L;
 			StreamReader streamReader = new StreamReader(memoryStream);
 			string strZipContent = streamReader.ReadToEnd();
-			text = strZipContent;
-			string[] array2 = text.Split(new char[]
-			{
-				'|'
-			});
+			string[] girdiler = strZipContent.Split('|');
 			// The last split element is dropped because the archive text ends with '|'.
-			for (int i = 0; i < array2.Length - 1; i++)
+			for (int i = 0; i < girdiler.Length - 1; i++)
 			{
-				array.Add(array2[i]);
+				kayitlar.Add(girdiler[i]);
 			}
 			memoryStream.Close();
 			zip.Close();
 			this.mF.basla = 1;
-			foreach (string text2 in array)
+			foreach (string kayit in kayitlar)
 			{
-				string[] array3 = text2.Split(new char[]
-				{
-					'*'
-				});
-				if (this.surahAyahNo == array3[1])
+				string[] ayet = kayit.Split('*');
+				if (this.surahAyahNo == ayet[1])
 				{
 					if (this.mF.selectedFlwPath == AppStrings.StringLookup.GetString(17234).ToLower())
 					{
-						this.mF.okumaPosition = System.Convert.ToInt32(array3[0]);
+						this.mF.okumaPosition = System.Convert.ToInt32(ayet[0]);
 					}
 					else
 					{
-						this.mF.okumaPosition = System.Convert.ToInt32(array3[0]) * 2;
+						this.mF.okumaPosition = System.Convert.ToInt32(ayet[0]) * 2;
 					}
 					break;
 				}
@@ -1714,7 +1646,7 @@ namespace Hatim40Asil
 			// The main form then acts as if that verse's box were clicked.
 			this.mF.panlKareClickPlayFormdan();			
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FileDelWhenRec(string sDir)
 		{
 			try
@@ -1734,7 +1666,7 @@ namespace Hatim40Asil
                 System.Windows.Forms.MessageBox.Show(ex.Message);
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnStop_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1750,7 +1682,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnPause_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1766,7 +1698,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnPlay_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1782,7 +1714,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboSure_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1798,7 +1730,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboCuz_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1814,7 +1746,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void textBoxGit_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1830,7 +1762,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void recPanel_MouseHover(object sender, EventArgs e)
 		{
 			try
@@ -1846,16 +1778,16 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void buttonX1_Click(object sender, EventArgs e)
 		{
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void buttonRecList_Click(object sender, EventArgs e)
 		{
 			this.recListAc();
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void recListAc()
 		{
 			try
@@ -1864,16 +1796,12 @@ namespace Hatim40Asil
 				this.recordedFilesArray = new System.Collections.ArrayList();
                 DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(17268)));								
 				FileInfo[] files = directoryInfo.GetFiles();
-				FileInfo[] array = files;
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < files.Length; i++)
 				{
-					FileInfo fileInfo = array[i];
-					string[] array2 = fileInfo.ToString().Split(new char[]
-					{						
-						'.'
-					});
-					if (array2[1] != AppStrings.StringLookup.GetString(17304))
-						this.recordedFilesArray.Add(array2[0]);
+					FileInfo fileInfo = files[i];
+					string[] adParcalari = fileInfo.ToString().Split('.');
+					if (adParcalari[1] != AppStrings.StringLookup.GetString(17304))
+						this.recordedFilesArray.Add(adParcalari[0]);
 				}
 				this.recFormuAc();
 			}
@@ -1881,7 +1809,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void recFormuAc()
 		{
 			try
@@ -1911,7 +1839,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnRecOnOff_Click(object sender, EventArgs e)
 		{
 			try
@@ -1931,7 +1859,7 @@ namespace Hatim40Asil
 			{
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnHatimOnOff_Click(object sender, EventArgs e)
 		{
 			if (this.mF.panelHatimKapali == 0)
@@ -1963,7 +1891,7 @@ namespace Hatim40Asil
 				this.mF.playingPicBox.Visible = false;
 			}
 		}
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void checkBoxXDevamliOkuma_CheckedChanged(object sender, EventArgs e)
 		{
 			try
@@ -1982,7 +1910,7 @@ namespace Hatim40Asil
 		/// <summary>
 		/// Standard designer disposal of components created in InitializeComponent.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
