@@ -29,16 +29,16 @@ namespace Hatim40Asil
             this.encoder.InputFile = null;
             this.encoder.OutputFile = output;
             this.encoder.LAME_Bitrate = 128;
-            this.encoder.LAME_Mode = Un4seen.Bass.Misc.EncoderLAME.LAMEMode.Default;
-            this.encoder.LAME_TargetSampleRate = 0x5622;
-            this.encoder.LAME_Quality = Un4seen.Bass.Misc.EncoderLAME.LAMEQuality.Q1;
+            this.encoder.LAME_Mode = EncoderLAME.LAMEMode.Default;
+            this.encoder.LAME_TargetSampleRate = 22050;
+            this.encoder.LAME_Quality = EncoderLAME.LAMEQuality.Q1;
         }
 
         public void Initialize()
         {
             // Records at 44100 Hz in stereo, starting paused so nothing is captured until
             // StartRecording.
-            this.recStream = Bass.BASS_RecordStart(0xac44, 2, BASSFlag.BASS_RECORD_PAUSE, this.myRecordProc, new IntPtr(0));
+            this.recStream = Bass.BASS_RecordStart(44100, 2, BASSFlag.BASS_RECORD_PAUSE, this.myRecordProc, IntPtr.Zero);
         }
 
         public bool MyRecording(int handle, IntPtr buffer, int length, IntPtr user)

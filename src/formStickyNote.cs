@@ -34,7 +34,7 @@ namespace Hatim40Asil
         /// </summary>
         private int ColorToBGR(Color color)
         {
-            return ((int)color.B << 16 | (int)color.G << 8 | (int)color.R);
+            return (color.B << 16 | color.G << 8 | color.R);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace Hatim40Asil
                 string directoryPath = Path.Combine(exeDirectory, "Notlar");
                 if (!Directory.Exists(directoryPath))
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(directoryPath);
+                    Directory.CreateDirectory(directoryPath);
                 }
                 DirectoryInfo di2 = new DirectoryInfo(Path.Combine(exeDirectory, "Notlar\\"));
                 intArray = new ArrayList();
@@ -264,7 +264,7 @@ namespace Hatim40Asil
                     stickyRtb.LoadFile(
                     Path.Combine(
                     exeDirectory, "Notlar\\" + intArray[0].ToString() + ".rtf"),
-                    (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                    RichTextBoxStreamType.RichText);
                     dosyaIsmi = intArray[0].ToString();
                     labelSayf.Text = dosyaIsmi;
                 }
@@ -274,7 +274,7 @@ namespace Hatim40Asil
                     fileisimReferansOlustur();
                     stickyRtb.SaveFile(
                     Path.Combine(exeDirectory, "Notlar\\" + fileIsimRef + ".rtf"),
-                    (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                    RichTextBoxStreamType.RichText);
                     dosyaIsmi = fileIsimRef.ToString();
                     labelSayf.Text = dosyaIsmi;
                 }
@@ -290,7 +290,7 @@ namespace Hatim40Asil
             try
             {
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                    (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                    RichTextBoxStreamType.RichText);
             }
             catch (Exception ex)
             {
@@ -469,21 +469,21 @@ namespace Hatim40Asil
                     {
                         dosyaIsmi = intArray[x + 1].ToString();
                         stickyRtb.LoadFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                        (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                        RichTextBoxStreamType.RichText);
                         labelSayf.Text = dosyaIsmi;
                     }
                     else if (x == 1)
                     {
                         dosyaIsmi = intArray[0].ToString();
                         stickyRtb.LoadFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                        (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                        RichTextBoxStreamType.RichText);
                         labelSayf.Text = dosyaIsmi;
                     }
                     else
                     {
                         dosyaIsmi = intArray[x - 1].ToString();
                         stickyRtb.LoadFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                        (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                        RichTextBoxStreamType.RichText);
                         labelSayf.Text = dosyaIsmi;
                     }
                 }
@@ -500,13 +500,13 @@ namespace Hatim40Asil
             try
             {
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                RichTextBoxStreamType.RichText);
                 // The text must be cleared before the second SaveFile, or the new file would copy
                 // the old page.
                 stickyRtb.Text = "";
                 fileisimReferansOlustur();
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + fileIsimRef + ".rtf"),
-                (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                RichTextBoxStreamType.RichText);
                 dosyaIsmi = fileIsimRef.ToString();
                 labelSayf.Text = dosyaIsmi;
             }
@@ -520,7 +520,7 @@ namespace Hatim40Asil
                 // Saving first keeps the current page's edits and makes sure its file shows in the
                 // listing below.
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                RichTextBoxStreamType.RichText);
                 DirectoryInfo di2 = new DirectoryInfo(Path.Combine(exeDirectory, "Notlar\\"));
                 intArray = new ArrayList();
 
@@ -544,7 +544,7 @@ namespace Hatim40Asil
                 {
                     stickyRtb.LoadFile(Path.Combine(exeDirectory, "Notlar\\" +
                         intArray[x - 1].ToString() + ".rtf"),
-                        (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                        RichTextBoxStreamType.RichText);
                     dosyaIsmi = intArray[x - 1].ToString();
                 }
                 labelSayf.Text = dosyaIsmi;
@@ -557,7 +557,7 @@ namespace Hatim40Asil
             try
             {
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                RichTextBoxStreamType.RichText);
                 DirectoryInfo di2 = new DirectoryInfo(Path.Combine(exeDirectory, "Notlar\\"));
                 intArray = new ArrayList();
 
@@ -583,7 +583,7 @@ namespace Hatim40Asil
                     {
                         stickyRtb.LoadFile(Path.Combine(exeDirectory, "Notlar\\" +
                             intArray[x + 1].ToString() + ".rtf"),
-                        (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                        RichTextBoxStreamType.RichText);
                         dosyaIsmi = intArray[x + 1].ToString();
                     }
                 }
@@ -600,7 +600,7 @@ namespace Hatim40Asil
             try
             {
                 stickyRtb.SaveFile(Path.Combine(exeDirectory, "Notlar\\" + dosyaIsmi + ".rtf"),
-                (System.Windows.Forms.RichTextBoxStreamType)(System.Windows.Forms.RichTextBoxStreamType.RichText));
+                RichTextBoxStreamType.RichText);
                 this.Close();
             }
             catch { }
@@ -638,20 +638,20 @@ namespace Hatim40Asil
                 NumericComparer nc = new NumericComparer();
                 intArray.Sort(nc);
 
-                int num = 1;
+                int siradaki = 1;
                 foreach (string n in intArray)
                 {
                     // A file whose name is not a page number is passed over.
                     int sayfa;
                     if (!int.TryParse(n, out sayfa)) continue;
-                    if (sayfa == num)
+                    if (sayfa == siradaki)
                     {
-                        num++;
+                        siradaki++;
                     }
                     else break;
                 }
                 // Callers read fileIsimRef right after this call to name the new file.
-                fileIsimRef = num;
+                fileIsimRef = siradaki;
             }
             catch { }
         }

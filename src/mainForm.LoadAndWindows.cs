@@ -134,7 +134,7 @@ namespace Hatim40Asil
                 string bmPath = Path.Combine(exeDirectory, StringLookup.GetString(3960));
                 if (!Directory.Exists(bmPath))
                 {
-                    DirectoryInfo asaf = Directory.CreateDirectory(bmPath);
+                    Directory.CreateDirectory(bmPath);
                 }
                 #endregion
 

@@ -40,9 +40,9 @@ namespace Hatim40Asil
                     this.rotator.Top = 0;
                     // Button offsets scale with the window. For example, scaleOran 1.2 puts the
                     // arrows at 30 and the bookmark at 120.
-                    this.btnNext.Top = Convert.ToInt32((double) (25.0 * this.scaleOran));
-                    this.btnPrev.Top = Convert.ToInt32((double) (25.0 * this.scaleOran));
-                    this.btnBookmark.Top = Convert.ToInt32((double) (100.0 * this.scaleOran));
+                    this.btnNext.Top = Convert.ToInt32(25.0 * this.scaleOran);
+                    this.btnPrev.Top = Convert.ToInt32(25.0 * this.scaleOran);
+                    this.btnBookmark.Top = Convert.ToInt32(100.0 * this.scaleOran);
                     this.playing = false;
                     this.paused = false;
                     this.playFormuAc();
@@ -183,7 +183,7 @@ namespace Hatim40Asil
                     System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
                     // Reads in 1 KB chunks into memory, because the Bitmap is built from the whole
                     // decrypted stream and not from the CryptoStream itself.
-                    byte[] buffer = new byte[0x400];
+                    byte[] buffer = new byte[1024];
                     int read;
                     MemoryStream memOut = new MemoryStream();
                     while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
@@ -324,7 +324,7 @@ namespace Hatim40Asil
                                 // sarma is the scroll offset that brings the verse into view. It
                                 // is the verse's y times scaleOran, so y 400 at scale 1.25 gives
                                 // 500.
-                                this.sarma = Convert.ToInt32((double) (Convert.ToDouble(syfKordDizi[3]) * this.scaleOran));
+                                this.sarma = Convert.ToInt32(Convert.ToDouble(syfKordDizi[3]) * this.scaleOran);
                                 // ayahIndex always equals j here, because i starts at 1 and moves
                                 // with j.
                                 this.ayahIndex = i;
@@ -430,8 +430,8 @@ namespace Hatim40Asil
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void panelKare_MouseMove(object sender, MouseEventArgs e)
         {
-            this.playAxisY = Convert.ToInt32((double) (((double) e.Y) / this.scaleOran));
-            this.playAxisX = Convert.ToInt32((double) (((double) e.X) / this.scaleOran));
+            this.playAxisY = Convert.ToInt32(e.Y / this.scaleOran);
+            this.playAxisX = Convert.ToInt32(e.X / this.scaleOran);
         }
 
         /// <summary>
@@ -445,9 +445,9 @@ namespace Hatim40Asil
             try
             {
                 this.rotator.Top = -this.scrollBarSag.Value;
-                this.btnNext.Top = this.scrollBarSag.Value + Convert.ToInt32((double) (25.0 * this.scaleOran));
-                this.btnPrev.Top = this.scrollBarSag.Value + Convert.ToInt32((double) (25.0 * this.scaleOran));
-                this.btnBookmark.Top = this.scrollBarSag.Value + Convert.ToInt32((double) (100.0 * this.scaleOran));
+                this.btnNext.Top = this.scrollBarSag.Value + Convert.ToInt32(25.0 * this.scaleOran);
+                this.btnPrev.Top = this.scrollBarSag.Value + Convert.ToInt32(25.0 * this.scaleOran);
+                this.btnBookmark.Top = this.scrollBarSag.Value + Convert.ToInt32(100.0 * this.scaleOran);
             }
             catch
             {
@@ -456,8 +456,7 @@ namespace Hatim40Asil
 
         /// <summary>
         /// Advances one page, or replays the current page or verse when repeat is on. The page
-        /// limit is 0x25f. Because the increment follows the check, the highest page reached is
-        /// 0x25f.
+        /// limit is 607. Because the increment follows the check, the highest page reached is 607.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void nextSayfa()
@@ -465,14 +464,14 @@ namespace Hatim40Asil
             try
             {
                 this.lastNavigation = AppStrings.StringLookup.GetString(0x4ec);
-                if (this.PageNumber < 0x25f)
+                if (this.PageNumber < 607)
                 {
                     // While sureComboClicked is set, a page number below 1 is not advanced from.
                     if (!this.sureComboClicked || (this.PageNumber >= 1))
                     {
                         // rotatorBusy blocks a second page turn until the rotator has finished. It
                         // is set here and is not cleared in this method.
-                        if ((this.PageNumber < 0x25f) && !this.rotatorBusy)
+                        if ((this.PageNumber < 607) && !this.rotatorBusy)
                         {
                             string path;
                             char[] separator;
@@ -499,7 +498,7 @@ namespace Hatim40Asil
                                     {
                                         System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
                                         System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
-                                        byte[] buffer = new byte[0x400];
+                                        byte[] buffer = new byte[1024];
                                         int read;
                                         MemoryStream memOut = new MemoryStream();
                                         while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)
@@ -517,7 +516,7 @@ namespace Hatim40Asil
                                 {
                                     // At the last page a failed load shows no message and does not
                                     // adjust the page number.
-                                    if (this.PageNumber != 0x25f)
+                                    if (this.PageNumber != 607)
                                     {
                                         MessageBox.Show(this.recListSayfaText + AppStrings.StringLookup.GetString(0x51a) + this.PageNumber.ToString() + AppStrings.StringLookup.GetString(0x520) + this.hatDosyasiUyari);
                                         SendKeys.Send(AppStrings.StringLookup.GetString(0x526));
@@ -685,7 +684,7 @@ namespace Hatim40Asil
                         {
                             System.Security.Cryptography.RijndaelManaged RMCrypto = new System.Security.Cryptography.RijndaelManaged();
                             System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), System.Security.Cryptography.CryptoStreamMode.Read);
-                            byte[] buffer = new byte[0x400];
+                            byte[] buffer = new byte[1024];
                             int read;
                             MemoryStream memOut = new MemoryStream();
                             while ((read = cs.Read(buffer, 0, buffer.Length)) > 0)

@@ -131,7 +131,7 @@ namespace Hatim40Asil
                 }
 
                 // 96 DPI is the 100% baseline, e.g. 144 DPI gives a rate of 1.5.
-                scrDpiRate = ((double)DPI) / 96.0;
+                scrDpiRate = DPI / 96.0;
             }
             catch (System.Exception es)
             {
@@ -145,12 +145,12 @@ namespace Hatim40Asil
             Rectangle screenResolution = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
             ekranWdt = screenResolution.Width;
             ekranHgt = screenResolution.Height;
-            tamEkranScaleOran = (Convert.ToDouble(ekranWdt)) / (Convert.ToDouble(1010));
+            tamEkranScaleOran = ekranWdt / 1010.0;
             // Height available excludes the taskbar: the gap between the screen bottom and the
             // working area bottom.
             int i = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Bottom - System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Bottom;
             int j = ekranHgt - i;
-            tamEkranScaleOranHgt = (Convert.ToDouble(j)) / (Convert.ToDouble(1488));
+            tamEkranScaleOranHgt = j / 1488.0;
             #region Çok yüksek çözünürlük için mealPanel width oranı.
             // Each full 0.2 of width ratio above 1 removes 12 pixels. Example: width 1920 gives
             // ratio 1.901, (0.901)/0.2 = 4.5, which rounds to 5, so eksiltme = 60.
@@ -225,21 +225,21 @@ namespace Hatim40Asil
                     this.Top = 0;
                     int i = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Bottom - System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Bottom;
                     this.Height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - i;
-                    this.Width = (int)Convert.ToDouble(ekranWdt);
+                    this.Width = ekranWdt;
                     int ekranOrtasi = (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - this.Width) / 2;
                     this.Left = ekranOrtasi;
                     // Width follows the screen-width ratio; the extra 42 pixels are added after
                     // scaling.
-                    rotator.Width = Convert.ToInt32(Convert.ToDouble(950) * tamEkranScaleOran);
+                    rotator.Width = Convert.ToInt32(950 * tamEkranScaleOran);
                     rotator.Width = rotator.Width + 42;
-                    rotator.Height = (int)(Convert.ToDouble(1488) * tamEkranScaleOran);
+                    rotator.Height = (int)(1488 * tamEkranScaleOran);
                     rotator.Top = 0;
                     // scaleOran must be set before hatRefresh so marker positions and scroll
                     // targets use the new zoom.
                     scaleOran = tamEkranScaleOran;
                     hatWidth = rotator.Width;
                     hatHeight = rotator.Height;
-                    mealPanel.Width = Convert.ToInt32(Convert.ToDouble(940) * tamEkranScaleOran);
+                    mealPanel.Width = Convert.ToInt32(940 * tamEkranScaleOran);
                     // The scroll range is recomputed from the new rotator and form heights before
                     // the page reloads.
                     whenMainFormSizeChanged();
@@ -275,17 +275,17 @@ namespace Hatim40Asil
                     this.Height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - i;
                     // Fit-to-screen scales by the height ratio, so the whole 1488-pixel page fits
                     // the working area; the form width follows from 1050 at the same ratio.
-                    this.Width = Convert.ToInt32((Convert.ToDouble(1050) * tamEkranScaleOranHgt));
+                    this.Width = Convert.ToInt32(1050 * tamEkranScaleOranHgt);
                     int ekranOrtasi = (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - this.Width) / 2;
                     this.Left = ekranOrtasi;
-                    rotator.Width = Convert.ToInt32(Convert.ToDouble(950) * tamEkranScaleOranHgt);
+                    rotator.Width = Convert.ToInt32(950 * tamEkranScaleOranHgt);
                     rotator.Width = rotator.Width + 15;
-                    rotator.Height = (int)(Convert.ToDouble(1488) * tamEkranScaleOranHgt);
+                    rotator.Height = (int)(1488 * tamEkranScaleOranHgt);
                     rotator.Top = 0;
                     scaleOran = tamEkranScaleOranHgt;
                     hatWidth = rotator.Width;
                     hatHeight = rotator.Height;
-                    mealPanel.Width = Convert.ToInt32(Convert.ToDouble(940) * tamEkranScaleOranHgt);
+                    mealPanel.Width = Convert.ToInt32(940 * tamEkranScaleOranHgt);
                     whenMainFormSizeChanged();
                     hatRefresh();
                 }
@@ -357,23 +357,23 @@ namespace Hatim40Asil
 
                     // 120% needs a screen wider than 1212 pixels; otherwise a warning is shown and
                     // no zoom change is made.
-                    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > Convert.ToInt32((Convert.ToDouble(1010) * 1.2)))
+                    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > Convert.ToInt32(1010 * 1.2))
                     {
                         rotatorBusy = true;
                         this.Top = 0;
 
                         int i = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Bottom - System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Bottom;
                         this.Height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - i;
-                        this.Width = (int)(Convert.ToDouble(1010) * 1.2) - 12;
+                        this.Width = (int)(1010 * 1.2) - 12;
                         int ekranOrtasi = (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - this.Width) / 2;
                         this.Left = ekranOrtasi;
-                        rotator.Width = Convert.ToInt32(Convert.ToDouble(950) * 1.2);
-                        rotator.Height = (int)(Convert.ToDouble(1488) * 1.2);
+                        rotator.Width = Convert.ToInt32(950 * 1.2);
+                        rotator.Height = (int)(1488 * 1.2);
                         rotator.Top = 0;
                         scaleOran = 1.2;
                         hatWidth = rotator.Width;
                         hatHeight = rotator.Height;
-                        mealPanel.Width = Convert.ToInt32(Convert.ToDouble(940) * 1.2);
+                        mealPanel.Width = Convert.ToInt32(940 * 1.2);
                         whenMainFormSizeChanged();
                         hatRefresh();
                     }
@@ -408,23 +408,23 @@ namespace Hatim40Asil
                     }
 
                     // 140% needs a screen wider than 1414 pixels.
-                    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > Convert.ToInt32((Convert.ToDouble(1010) * 1.4)))
+                    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > Convert.ToInt32(1010 * 1.4))
                     {
                         rotatorBusy = true;
                         this.Top = 0;
 
                         int i = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Bottom - System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Bottom;
                         this.Height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - i;
-                        this.Width = (int)(Convert.ToDouble(1010) * 1.4) - 23;
+                        this.Width = (int)(1010 * 1.4) - 23;
                         int ekranOrtasi = (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - this.Width) / 2;
                         this.Left = ekranOrtasi;
-                        rotator.Width = Convert.ToInt32(Convert.ToDouble(950) * 1.4);
-                        rotator.Height = (int)(Convert.ToDouble(1488) * 1.4);
+                        rotator.Width = Convert.ToInt32(950 * 1.4);
+                        rotator.Height = (int)(1488 * 1.4);
                         rotator.Top = 0;
                         scaleOran = 1.4;
                         hatWidth = rotator.Width;
                         hatHeight = rotator.Height;
-                        mealPanel.Width = Convert.ToInt32(Convert.ToDouble(940) * 1.4);
+                        mealPanel.Width = Convert.ToInt32(940 * 1.4);
                         whenMainFormSizeChanged();
                         hatRefresh();
                     }
@@ -458,23 +458,23 @@ namespace Hatim40Asil
                     }
 
                     // 160% needs a screen wider than 1616 pixels.
-                    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > Convert.ToInt32((Convert.ToDouble(1010) * 1.6)))
+                    if (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width > Convert.ToInt32(1010 * 1.6))
                     {
                         rotatorBusy = true;
                         this.Top = 0;
 
                         int i = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Bottom - System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Bottom;
                         this.Height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - i;
-                        this.Width = (int)(Convert.ToDouble(1010) * 1.6) - 36;
+                        this.Width = (int)(1010 * 1.6) - 36;
                         int ekranOrtasi = (System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width - this.Width) / 2;
                         this.Left = ekranOrtasi;
-                        rotator.Width = Convert.ToInt32(Convert.ToDouble(950) * 1.6);
-                        rotator.Height = (int)(Convert.ToDouble(1488) * 1.6);
+                        rotator.Width = Convert.ToInt32(950 * 1.6);
+                        rotator.Height = (int)(1488 * 1.6);
                         rotator.Top = 0;
                         scaleOran = 1.6;
                         hatWidth = rotator.Width;
                         hatHeight = rotator.Height;
-                        mealPanel.Width = Convert.ToInt32(Convert.ToDouble(940) * 1.6);
+                        mealPanel.Width = Convert.ToInt32(940 * 1.6);
                         whenMainFormSizeChanged();
                         hatRefresh();
                     }
@@ -710,7 +710,7 @@ namespace Hatim40Asil
                     // When the marker is below 1050 scaled pixels, the translation panel moves to
                     // the top of the form so it does not cover the line being read; otherwise it
                     // stays anchored 210 pixels above the form's bottom.
-                    if (ny > Convert.ToDouble(1050) * scaleOran) mealPanel.Top = 10;
+                    if (ny > 1050 * scaleOran) mealPanel.Top = 10;
                     else
                     {
                         if (mealPanel.Top != this.Height - 210) mealPanel.Top = this.Height - 210;

@@ -195,26 +195,16 @@ namespace Hatim40Asil
                 // meals.txt is an embedded resource read as UTF-16. Each line is "display
                 // name*path"; the name goes to Text and the path to Tag. A line without '*' makes
                 // s[1] throw, and the outer catch then skips the rest of this method.
-                StreamReader sr = new StreamReader(_assembly.GetManifestResourceStream("Hatim40Asil.meals.txt"), System.Text.Encoding.Unicode);
-                try
+                using (StreamReader sr = new StreamReader(_assembly.GetManifestResourceStream("Hatim40Asil.meals.txt"), System.Text.Encoding.Unicode))
                 {
-                    string strLine = "", tmpSplt;
+                    string strLine = "";
                     while ((strLine = sr.ReadLine()) != null)
                     {
-                        string[] s;
-                        tmpSplt = strLine;
-                        s = tmpSplt.Split('*');
+                        string[] s = strLine.Split('*');
                         var comboItem1 = new DevComponents.DotNetBar.ComboBoxItem();
                         comboItem1.Text = s[0];
                         comboItem1.Tag = s[1];
                         comboMealSec.Items.Add(comboItem1);
-                    }
-                }
-                finally
-                {
-                    if (sr != null)
-                    {
-                        ((IDisposable)sr).Dispose();
                     }
                 }
 
@@ -889,7 +879,7 @@ namespace Hatim40Asil
                 stream = Bass.BASS_StreamCreateFile(Path.Combine(exeDirectory, @"Accessories\Sound\InfoBip2.wav"), 0L, 0L, BASSFlag.BASS_STREAM_DECODE);
                 streamFX = BassFx.BASS_FX_TempoCreate(stream, BASSFlag.BASS_FX_FREESOURCE);
                 // freq comes from the last slider handler. It is 0 until one of them has run.
-                Bass.BASS_ChannelSetAttribute(streamFX, BASSAttribute.BASS_ATTRIB_TEMPO_FREQ, (float)freq);
+                Bass.BASS_ChannelSetAttribute(streamFX, BASSAttribute.BASS_ATTRIB_TEMPO_FREQ, freq);
                 // The delegate is held in a field because BASS keeps only an unmanaged pointer to
                 // it. Without a managed reference it could be collected while the sync is still
                 // pending.
