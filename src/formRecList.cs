@@ -67,8 +67,7 @@ namespace Hatim40Asil
                 NumericComparer comparer = new NumericComparer();
                 this.pF.recordedFilesArray.Sort(comparer);
                 this.recListBox.Items.Clear();
-                int lastIndex = this.pF.recordedFilesArray.Count - 1;
-                for (int i = 0; i <= lastIndex; i++)
+                for (int i = 0; i < this.pF.recordedFilesArray.Count; i++)
                 {
                     RadListDataItem item = new RadListDataItem();
                     // Text carries the page label for display. Tag keeps the bare entry so it can

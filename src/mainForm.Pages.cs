@@ -282,17 +282,15 @@ namespace Hatim40Asil
                         // size and offset. Verse entries start at index 1, so at least two entries
                         // are required here.
                         string firstEntry = this.xyKoordinatArray[1].ToString();
-                        char[] separator = new char[] { '*' };
-                        string[] cArr = firstEntry.Split(separator);
-                        this.sayfaBasReferans = cArr[1];
+                        string[] ilkAyet = firstEntry.Split('*');
+                        this.sayfaBasReferans = ilkAyet[1];
                         // Each verse entry is "position*verseNo*x*y" in unscaled page coordinates.
                         // The first entry whose y lies below the pointer and whose x lies left of
                         // it is taken, so the order of entries decides which verse a click hits.
                         for (int j = 1; j < this.xyKoordinatArray.Count; j++)
                         {
                             string entry = this.xyKoordinatArray[j].ToString();
-                            separator = new char[] { '*' };
-                            string[] syfKordDizi = entry.Split(separator);
+                            string[] syfKordDizi = entry.Split('*');
                             if ((Convert.ToInt32(syfKordDizi[3]) > this.playAxisY) && (Convert.ToInt32(syfKordDizi[2]) < this.playAxisX))
                             {
                                 // The stored position is used as is for one flow set and doubled
@@ -473,8 +471,6 @@ namespace Hatim40Asil
                         // is set here and is not cleared in this method.
                         if ((this.PageNumber < 607) && !this.rotatorBusy)
                         {
-                            string path;
-                            char[] separator;
                             if (!this.repeatEnabled)
                             {
                                 this.timerObjMoving.Stop();
@@ -489,7 +485,7 @@ namespace Hatim40Asil
                                 // The page number moves before the file is read, so the path and
                                 // any error text refer to the new page.
                                 this.PageNumber++;
-                                path = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(0x4f8) + this.selectedHatPath + AppStrings.StringLookup.GetString(0x504) + this.PageNumber.ToString() + AppStrings.StringLookup.GetString(0x50a));
+                                string path = System.IO.Path.Combine(this.exeDirectory, AppStrings.StringLookup.GetString(0x4f8) + this.selectedHatPath + AppStrings.StringLookup.GetString(0x504) + this.PageNumber.ToString() + AppStrings.StringLookup.GetString(0x50a));
                                 try
                                 {
                                     System.Text.UnicodeEncoding encoding = new System.Text.UnicodeEncoding();
@@ -590,35 +586,31 @@ namespace Hatim40Asil
                                         zipReader.ExtractFile(this.PageNumber.ToString() + AppStrings.StringLookup.GetString(0x59c), AyetXMLStream);
                                         AyetXMLStream.Position = 0L;
                                         StreamReader reader = new StreamReader(AyetXMLStream);
-                                        string Content = reader.ReadToEnd();
-                                        syfXMLString = Content;
-                                        char[] chArray2 = new char[] { '|' };
-                                        string[] strArray2 = syfXMLString.Split(chArray2);
+                                        syfXMLString = reader.ReadToEnd();
+                                        string[] girdiler = syfXMLString.Split('|');
                                         // Entries are '|'-separated and the piece after the last
                                         // separator is dropped, so the data must end with '|'.
-                                        for (int j = 0; j < (strArray2.Length - 1); j++)
+                                        for (int j = 0; j < (girdiler.Length - 1); j++)
                                         {
-                                            this.xyKoordinatArray.Add(strArray2[j]);
+                                            this.xyKoordinatArray.Add(girdiler[j]);
                                         }
                                         AyetXMLStream.Close();
                                         zipReader.Close();
                                         if ((this.xyKoordinatArray != null) && (this.xyKoordinatArray.Count > 0))
                                         {
                                             string headerEntry = this.xyKoordinatArray[0].ToString();
-                                            separator = new char[] { '*' };
-                                            string[] cArr = headerEntry.Split(separator);
+                                            string[] kareOlcu = headerEntry.Split('*');
                                             // The header gives overlay width, height, left and top
                                             // in page units, scaled to the window. For example,
                                             // width 800 at 1.25 gives 1000.
-                                            this.panelKare.Width = (int) (Convert.ToDouble(cArr[0]) * this.scaleOran);
-                                            this.panelKare.Height = (int) (Convert.ToDouble(cArr[1]) * this.scaleOran);
-                                            this.panelKare.Left = (int) (Convert.ToDouble(cArr[2]) * this.scaleOran);
-                                            this.panelKare.Top = (int) (Convert.ToDouble(cArr[3]) * this.scaleOran);
+                                            this.panelKare.Width = (int) (Convert.ToDouble(kareOlcu[0]) * this.scaleOran);
+                                            this.panelKare.Height = (int) (Convert.ToDouble(kareOlcu[1]) * this.scaleOran);
+                                            this.panelKare.Left = (int) (Convert.ToDouble(kareOlcu[2]) * this.scaleOran);
+                                            this.panelKare.Top = (int) (Convert.ToDouble(kareOlcu[3]) * this.scaleOran);
                                             string firstAyahEntry = this.xyKoordinatArray[1].ToString();
-                                            separator = new char[] { '*' };
-                                            string[] strArray4 = firstAyahEntry.Split(separator);
+                                            string[] ilkAyet = firstAyahEntry.Split('*');
                                             // Repeat starts at the first verse listed on the page.
-                                            this.repeatAyetBasNo = strArray4[1];
+                                            this.repeatAyetBasNo = ilkAyet[1];
                                         }
                                         this.playing = true;
                                         this._updateTimer.Stop();
